@@ -8,6 +8,7 @@ namespace DaHRTs2.Properties {
         private static Settings defaultInstance = ((Settings)(global::System.Configuration.ApplicationSettingsBase.Synchronized(new Settings())));
         
         public Settings() {
+            this.SettingsSaving += this.SettingsSavingEventHandler;
         }
         
         private void SettingChangingEventHandler(object sender, global::System.Configuration.SettingChangingEventArgs e) {
@@ -15,6 +16,11 @@ namespace DaHRTs2.Properties {
         }
         
         private void SettingsSavingEventHandler(object sender, global::System.ComponentModel.CancelEventArgs e) {
+            // Mono writes a setting that still holds its default as an empty value, which the next
+            // start cannot read back, so each value is set once to have it written out.
+            foreach (global::System.Configuration.SettingsProperty property in this.Properties) {
+                this[property.Name] = this[property.Name];
+            }
         }
         
         public static Settings Default {

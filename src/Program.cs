@@ -22,7 +22,7 @@ namespace DaHRTs2
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
     
-            programLaunchString = programLaunchString.Split ('\\')[1];
+            programLaunchString = programLaunchString.Substring (programLaunchString.LastIndexOf ('\\') + 1);
             programLaunchString = programLaunchString + mtxName;
             
             // mtxPass is false when another process already created a mutex with this name,

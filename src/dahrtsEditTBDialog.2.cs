@@ -234,9 +234,16 @@ namespace DaHRTs2
                 // Time 2 is cleared whenever Time 1 changes, since its list of allowed later hours
                 // is rebuilt.
                 tbTime2 = string.Empty;
-                
-                // Parses the hour from the "HH:00" text; relies on Time 1 holding one of the 24
-                // clock strings.
+
+                // The blank placeholder item has no hour to parse, so stop here and only recheck
+                // the save button.
+                if (tbTime1.Length < 2)
+                {
+                    chkAcceptBtn();
+                    return;
+                }
+
+                // Parses the hour from the "HH:00" text of one of the 24 clock strings.
                 tbTime1Index = Convert.ToInt32(tbTime1.Substring(0, 2));
                 // change the time2 dropdown if needed...
                 if (tbFreq == "Twice Daily")

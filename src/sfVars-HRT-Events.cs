@@ -187,9 +187,8 @@ namespace DaHRTs2
                         break;
             }
             
-            // Line 12 is never given a start date, and lines after a never-ending line keep the
-            // value they already had.
-            for (int calcSomeDates = 2; calcSomeDates < 12; calcSomeDates++)    // Calculate the start dates for each of the 12 lines
+            // Lines after a never-ending line keep the value they already had.
+            for (int calcSomeDates = 2; calcSomeDates <= 12; calcSomeDates++)    // Calculate the start dates for each of the 12 lines
             {
                 if (arrDurations[calcSomeDates - 1] != Int16.MaxValue)
                 {
@@ -487,7 +486,7 @@ namespace DaHRTs2
                 }
                 
                 // Twice-daily shows the first time, then the second, then the next day's first
-                // once both have passed today.
+                // once both have passed today; a later dose day shows its first time.
                 if (sfDataHRTTBFreq == "Twice Daily")
                 {
                     if (sfDataHRTTBTime2 != "")
@@ -501,7 +500,7 @@ namespace DaHRTs2
                         nowTime = DateTime.Now;
                     }
 
-                    if (now < endTime)
+                    if (nextDate > endDate || now < endTime)
                     {
                         retVals = "[ Next HRT T-Blocker Event Due ]  " + nextDate.ToString("dddd dd MMMM yyyy") +
                         "  At  " + sfDataHRTTBTime1.ToString();
@@ -523,9 +522,9 @@ namespace DaHRTs2
                 }
                 else
                 {
-                    // The time is compared even when today is not a dose day, so a dose later this
-                    // cycle after today's time shows one cycle beyond its real date.
-                    if (now < endTime)
+                    // As in getNextBPEvent, the time is compared only when the next dose day is
+                    // today; a later dose day shows its first time.
+                    if (nextDate > endDate || now < endTime)
                     {
                         retVals = "[ Next HRT T-Blocker Event Due ]  " + nextDate.ToString("dddd dd MMMM yyyy")
                             + "  At  " + sfDataHRTTBTime1.ToString();
@@ -597,7 +596,7 @@ namespace DaHRTs2
                 // first time.
                 if (sfDataHRTESFreq == "Twice Daily")
                 {
-                    if (now < endTime)
+                    if (nextDate > endDate || now < endTime)
                     {
                         retVals = "[ Next HRT Estrogen Event Due ]  " + nextDate.ToString("dddd dd MMMM yyyy") +
                         "  At  " + sfDataHRTESTime1.ToString();
@@ -619,7 +618,7 @@ namespace DaHRTs2
                 }
                 else
                 {
-                    if (now < endTime)
+                    if (nextDate > endDate || now < endTime)
                     {
                         retVals = "[ Next HRT Estrogen Event Due ]  " + nextDate.ToString("dddd dd MMMM yyyy")
                             + "  At  " + sfDataHRTESTime1.ToString();

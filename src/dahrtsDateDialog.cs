@@ -75,7 +75,7 @@ namespace DaHRTs2
             this.textBox1.Multiline = true;
             this.textBox1.Name = "textBox1";
             this.textBox1.ReadOnly = true;
-            this.textBox1.Size = new System.Drawing.Size(220, 100);
+            this.textBox1.Size = new System.Drawing.Size(240, 95);
             this.textBox1.TabIndex = 0;
             this.textBox1.TabStop = false;
             // 
@@ -83,7 +83,7 @@ namespace DaHRTs2
             // 
             this.dtpDate.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.dtpDate.Format = System.Windows.Forms.DateTimePickerFormat.Short;
-            this.dtpDate.Location = new System.Drawing.Point(248, 12);
+            this.dtpDate.Location = new System.Drawing.Point(266, 12);
             this.dtpDate.Name = "dtpDate";
             this.dtpDate.Size = new System.Drawing.Size(120, 22);
             this.dtpDate.TabIndex = 1;
@@ -92,7 +92,7 @@ namespace DaHRTs2
             // 
             this.btnDateOK.DialogResult = System.Windows.Forms.DialogResult.OK;
             this.btnDateOK.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.btnDateOK.Location = new System.Drawing.Point(248, 52);
+            this.btnDateOK.Location = new System.Drawing.Point(266, 42);
             this.btnDateOK.Name = "btnDateOK";
             this.btnDateOK.Size = new System.Drawing.Size(120, 25);
             this.btnDateOK.TabIndex = 2;
@@ -103,7 +103,7 @@ namespace DaHRTs2
             // 
             this.btnDateCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnDateCancel.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.btnDateCancel.Location = new System.Drawing.Point(248, 87);
+            this.btnDateCancel.Location = new System.Drawing.Point(266, 72);
             this.btnDateCancel.Name = "btnDateCancel";
             this.btnDateCancel.Size = new System.Drawing.Size(120, 25);
             this.btnDateCancel.TabIndex = 3;
@@ -117,7 +117,7 @@ namespace DaHRTs2
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Dpi;
             this.BackColor = System.Drawing.Color.LightSteelBlue;
             this.CancelButton = this.btnDateCancel;
-            this.ClientSize = new System.Drawing.Size(384, 126);
+            this.ClientSize = new System.Drawing.Size(400, 120);
             this.ControlBox = false;
             this.Controls.Add(this.btnDateCancel);
             this.Controls.Add(this.btnDateOK);

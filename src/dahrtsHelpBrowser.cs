@@ -22,7 +22,7 @@ namespace DaHRTs2
             ForeColor = Properties.Settings.Default.FColor;
             BackColor = Properties.Settings.Default.BColor;
 
-            txtHelp.Text = File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, helpFile));
+            txtHelp.Lines = File.ReadAllLines(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, helpFile));
         }
 
         private void dahrtsHelpBrowser_FormClosed(object sender, FormClosedEventArgs e)
@@ -64,7 +64,7 @@ namespace DaHRTs2
             this.txtHelp.ReadOnly = true;
             this.txtHelp.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
             this.txtHelp.Size = new System.Drawing.Size(600, 400);
-            this.txtHelp.TabIndex = 0;
+            this.txtHelp.TabIndex = 1;
             // 
             // btnHelpClose
             // 
@@ -72,7 +72,7 @@ namespace DaHRTs2
             this.btnHelpClose.Location = new System.Drawing.Point(255, 424);
             this.btnHelpClose.Name = "btnHelpClose";
             this.btnHelpClose.Size = new System.Drawing.Size(115, 30);
-            this.btnHelpClose.TabIndex = 1;
+            this.btnHelpClose.TabIndex = 0;
             this.btnHelpClose.Text = "Close";
             this.btnHelpClose.UseVisualStyleBackColor = true;
             this.btnHelpClose.Click += new System.EventHandler(this.btnHelpClose_Click);

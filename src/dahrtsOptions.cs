@@ -398,7 +398,7 @@ namespace DaHRTs2
             this.lblDotage.Name = "lblDotage";
             this.lblDotage.Size = new System.Drawing.Size(190, 20);
             this.lblDotage.TabIndex = 0;
-            this.lblDotage.Text = "Minutes a Due Event is Highlighted";
+            this.lblDotage.Text = "Minutes a Due Event Shows";
             // 
             // txtDotage
             // 
@@ -414,7 +414,7 @@ namespace DaHRTs2
             this.lblAutoRefresh.Name = "lblAutoRefresh";
             this.lblAutoRefresh.Size = new System.Drawing.Size(190, 20);
             this.lblAutoRefresh.TabIndex = 2;
-            this.lblAutoRefresh.Text = "Seconds Between Event Checks";
+            this.lblAutoRefresh.Text = "Seconds Between Checks";
             // 
             // txtAutoRefresh
             // 

@@ -98,9 +98,9 @@ namespace DaHRTs2
 
         /// <summary>
         /// Hands back the tables of a plan: 1 Standard, 2 Hills-Thomas, 3 Bellringer, 4 User
-        /// Defined.
+        /// Defined. My Diary takes its dilation events from them too.
         /// </summary>
-        private static void planTables(int pattern, out DateTime[] arrStart, out DateTime[] arrEnd, out string[] times, out int[] eventDays)
+        internal static void planTables(int pattern, out DateTime[] arrStart, out DateTime[] arrEnd, out string[] times, out int[] eventDays)
         {
             switch (pattern)
             {

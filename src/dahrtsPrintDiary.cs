@@ -140,15 +140,10 @@ namespace DaHRTs2
         /// </summary>
         private void addDilationEvents()
         {
-            DateTime[] arrStart = DDF.DFUSArrStart, arrEnd = DDF.DFUSArrEnd;
-            string[] times = DDF.DFUSTimes;
-            int[] eventDays = DDF.DFUSArrEventDays;
-            switch (DDF.DFSelectedPattern)
-            {
-                case 1: arrStart = DDF.DFJCArrStart; arrEnd = DDF.DFJCArrEnd; times = DDF.DFJCTimes; eventDays = DDF.DFJCArrEventDays; break;
-                case 2: arrStart = DDF.DFHTArrStart; arrEnd = DDF.DFHTArrEnd; times = DDF.DFHTTimes; eventDays = DDF.DFHTArrEventDays; break;
-                case 3: arrStart = DDF.DFBRArrStart; arrEnd = DDF.DFBRArrEnd; times = DDF.DFBRTimes; eventDays = DDF.DFBRArrEventDays; break;
-            }
+            DateTime[] arrStart, arrEnd;
+            string[] times;
+            int[] eventDays;
+            dahrtsDilationMain.planTables(DDF.DFSelectedPattern, out arrStart, out arrEnd, out times, out eventDays);
             for (int i = 1; i <= 12; i++)
             {
                 if (eventDays[i] == 0) continue;

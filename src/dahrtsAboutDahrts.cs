@@ -101,8 +101,8 @@ namespace DaHRTs2
             this.ResumeLayout(false);
         }
 
-        private System.Windows.Forms.Label lblAboutName;
-        private System.Windows.Forms.Label lblAboutText;
+        protected System.Windows.Forms.Label lblAboutName;
+        protected System.Windows.Forms.Label lblAboutText;
         private System.Windows.Forms.Button btnAboutOK;
 
         #endregion

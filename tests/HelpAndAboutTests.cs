@@ -59,6 +59,7 @@ namespace DaHRTs2.Tests
 
                 When<dahrtsAboutCyvelix>(d =>
                 {
+                    Assert.StartsWith("Cyvelix", Text(d, "lblAboutName"));
                     Assert.Contains(DDF.DFemailAddress, Text(d, "lblAboutText"));
                     Find<Button>(d, "btnAboutOK").PerformClick();
                 });

@@ -105,12 +105,8 @@ namespace DaHRTs2
             }
             if (chkPDES.Checked)
             {
-                // Oral and gel every day, a patch every first-digit days, an injection every
-                // first-two-characters days.
                 string[] method = { string.Empty, "Oral", "Patch", "Injection", "Gel" };
-                int step = 1;
-                if (DDF.DFESDMeth == 2) step = Convert.ToInt32(DDF.DFESFreq.Substring(0, 1));
-                if (DDF.DFESDMeth == 3) step = Convert.ToInt32(DDF.DFESFreq.Substring(0, 2));
+                int step = dahrtsSettingsInfoES.esStep(DDF.DFESDMeth, DDF.DFESFreq);
                 string what = "Estrogen (" + method[DDF.DFESDMeth] + ")";
                 if (DDF.DFESFreq == "Twice Daily") addEvents(DDF.DFESStart, never, step, what, DDF.DFESTime1, DDF.DFESTime2);
                 else addEvents(DDF.DFESStart, never, step, what, DDF.DFESTime1);

@@ -50,15 +50,14 @@ namespace DaHRTs2
             BackColor = Properties.Settings.Default.BColor;
             gbxESNextEvents.ForeColor = this.ForeColor;
 
-            // The same steps as DaHRTsMain.showNextESEvent: oral and gel every day, a patch every
-            // first-digit days, an injection every first-two-characters days.
             switch (esDMeth)
             {
-                case 1: ESConfigString = "[ORAL] "; offset = 1; break;
-                case 2: ESConfigString = "[PATCH] "; offset = Convert.ToInt32(esFreq.Substring(0, 1)); break;
-                case 3: ESConfigString = "[INJECTION] "; offset = Convert.ToInt32(esFreq.Substring(0, 2)); break;
-                case 4: ESConfigString = "[GEL] "; offset = 1; break;
+                case 1: ESConfigString = "[ORAL] "; break;
+                case 2: ESConfigString = "[PATCH] "; break;
+                case 3: ESConfigString = "[INJECTION] "; break;
+                case 4: ESConfigString = "[GEL] "; break;
             }
+            offset = esStep(esDMeth, esFreq);
             if (offset == 1)
             {
                 ESConfigString += esFreq + " At " + esTime1;
@@ -77,6 +76,18 @@ namespace DaHRTs2
         #endregion
 
         #region local void methods
+
+        /// <summary>
+        /// The days between doses, as DaHRTsMain.showNextESEvent steps them: oral and gel every
+        /// day, a patch every first-digit days, an injection every first-two-characters days. My
+        /// Diary steps by it too.
+        /// </summary>
+        internal static int esStep(int method, string freq)
+        {
+            if (method == 2) return Convert.ToInt32(freq.Substring(0, 1));
+            if (method == 3) return Convert.ToInt32(freq.Substring(0, 2));
+            return 1;
+        }
 
         private void listBoxLoad(int count)
         {

@@ -23,6 +23,10 @@ namespace DaHRTs2
         private int pdPrintLine;
         private Font pdPrintFont = new Font("Courier New", 10F);
         private dahrtsDateDialog PDDateDialog = new dahrtsDateDialog();
+        /// <summary>
+        /// False while Load sets the controls, so the list is built once, at the end of Load.
+        /// </summary>
+        private bool calledByUser = true;
 
         /// <summary>
         /// The diary's events, each at its day and hour.
@@ -43,11 +47,13 @@ namespace DaHRTs2
                 "Click the Arrow-Head on the right\r\n& select the first date\r\n you want in your diary";
 
             // Only the schedules that are set are offered.
+            calledByUser = false;
             chkPDDilation.Enabled = chkPDDilation.Checked = (DDF.DFSelectedPattern != 0);
             chkPDBP.Enabled = chkPDBP.Checked = DDF.DFBPSet;
             chkPDES.Enabled = chkPDES.Checked = DDF.DFESSet;
             chkPDTB.Enabled = chkPDTB.Checked = DDF.DFTBSet;
             rbtnPD7.Checked = true;
+            calledByUser = true;
             buildDiary();
         }
 
@@ -63,7 +69,7 @@ namespace DaHRTs2
 
         private void rbtnPDDays_CheckedChanged(object sender, EventArgs e)
         {
-            if (((RadioButton)sender).Checked)
+            if (calledByUser && ((RadioButton)sender).Checked)
             {
                 pdDays = rbtnPD28.Checked ? 28 : (rbtnPD14.Checked ? 14 : 7);
                 buildDiary();
@@ -72,7 +78,7 @@ namespace DaHRTs2
 
         private void chkPDSchedule_CheckedChanged(object sender, EventArgs e)
         {
-            buildDiary();
+            if (calledByUser) buildDiary();
         }
 
         /// <summary>

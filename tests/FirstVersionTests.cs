@@ -91,7 +91,8 @@ namespace DaHRTs2.Tests
             sfVars.sfDataLine9Dur = sfVars.sfDataLine10Dur = sfVars.sfDataLine11Dur = 10;
             sfVars.sfDataLine12Dur = Int16.MaxValue;
             sfVars.sfDataEvt3 = "23:59";
-            Assert.Equal("[ My Own Plan - 1 Event per Day ]  " + Day(0) + "   At  23:59", sfVars.getNextDilEvent());
+            int day = DateTime.Now.TimeOfDay >= new TimeSpan(23, 59, 0) ? 1 : 0;   // past 23:59 it is tomorrow's
+            Assert.Equal("[ My Own Plan - 1 Event per Day ]  " + Day(day) + "   At  23:59", sfVars.getNextDilEvent());
             Assert.Equal(DateTime.Today.AddDays(-25).AddDays(110 + 27), sfVars.arrStartDates[12]);
         }
 

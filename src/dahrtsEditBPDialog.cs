@@ -369,9 +369,12 @@ namespace DaHRTs2
 			 }
 			else
 			{
-				// An empty selection of -1 leaves bpTime untouched, because the handlers are
-				// suppressed.
+				// The handlers are suppressed, so the values are cleared here as Stop leaves them,
+				// to match the blank controls.
 				calledByUser = false;
+				bpFreq = 0;
+				bpTime = string.Empty;
+				bpStartDate = new DateTime(1, 1, 1);
 				
 				lblBPHead.Text = "BP Settings - No Events Defined";
 				rbtnBPFREQ1WEEK.Checked = false;

@@ -235,8 +235,13 @@ namespace DaHRTs2
             }
             else
             {
-                // No saved plan: every choice starts blank and both Stop and Save stay off.
+                // No saved plan: every choice starts blank, cleared as Stop leaves it, and both
+                // Stop and Save stay off.
                 calledByUser = false;
+                esDelMeth = 0;
+                esFreq = string.Empty;
+                esTime1 = string.Empty;
+                esTime2 = string.Empty;
 
                 lblESHeader.Text = "Estrogen Dosage - No Events Defined";
                 rbtnESDMGEL.Checked = false;

@@ -30,10 +30,6 @@ namespace DaHRTs2.Tests
         [Fact]
         public void BloodPressureTests()
         {
-            // As Stop leaves them; the editor starts from the values it is handed.
-            DDF.DFBPFreq = 0;
-            DDF.DFBPTime = string.Empty;
-            DDF.DFBPStart = new DateTime(1, 1, 1);
             SaveDDF();
             var start = DateTime.Today.AddDays(-3);
             OnUi(() =>
@@ -62,6 +58,33 @@ namespace DaHRTs2.Tests
             });
             Assert.True(DDF.readSettingsFromDisk());
             Assert.False(DDF.DFBPSet);
+        }
+
+        [Fact]
+        public void OnAFirstStartTheFileDefaultsAreNotChoices()
+        {
+            OnUi(() =>
+            {
+                var main = StartMain();
+                When<dahrtsEditBPDialog>(d =>
+                {
+                    Find<RadioButton>(d, "rbtnBPFREQ1WEEK").Checked = true;
+                    Assert.False(Find<Button>(d, "btnBPAcceptSave").Enabled);
+                    Find<Button>(d, "btnBPCancel").PerformClick();
+                });
+                Click(main, "EditHRTBP");
+                When<dahrtsEditESDialog>(d =>
+                {
+                    PickDate(DateTime.Today);
+                    Find<Button>(d, "btnESDate").PerformClick();
+                    Assert.False(Find<Button>(d, "btnESACCEPTSAVE").Enabled);
+                    Find<Button>(d, "btnESCANCEL").PerformClick();
+                });
+                Click(main, "EditHRTES");
+                Assert.Equal(DDF.noBPEvents, Text(main, "lblBPEvents"));
+                Assert.Equal(DDF.noESEvents, Text(main, "lblESEvents"));
+                main.Dispose();
+            });
         }
 
         [Fact]

@@ -111,7 +111,7 @@ namespace DaHRTs2
             // 
             this.rbtnDLPlanJC.Location = new System.Drawing.Point(12, 22);
             this.rbtnDLPlanJC.Name = "rbtnDLPlanJC";
-            this.rbtnDLPlanJC.Size = new System.Drawing.Size(140, 20);
+            this.rbtnDLPlanJC.Size = new System.Drawing.Size(132, 20);
             this.rbtnDLPlanJC.TabIndex = 0;
             this.rbtnDLPlanJC.Text = "Standard Preset";
             this.rbtnDLPlanJC.UseVisualStyleBackColor = true;
@@ -131,7 +131,7 @@ namespace DaHRTs2
             // 
             this.rbtnDLPlanBR.Location = new System.Drawing.Point(12, 50);
             this.rbtnDLPlanBR.Name = "rbtnDLPlanBR";
-            this.rbtnDLPlanBR.Size = new System.Drawing.Size(140, 20);
+            this.rbtnDLPlanBR.Size = new System.Drawing.Size(132, 20);
             this.rbtnDLPlanBR.TabIndex = 2;
             this.rbtnDLPlanBR.Text = "Bellringer Preset";
             this.rbtnDLPlanBR.UseVisualStyleBackColor = true;

@@ -1079,6 +1079,7 @@ namespace DaHRTs2
                                         if ( dilArrEventDays[ thisIndex ] != 0 ) break;
                                         thisIndex += 1;
                                     }
+                                    if ( thisIndex > 12 ) thisIndex = 12;
                                     who = dilArrStart[ thisIndex ];
                                 }
 
@@ -1108,6 +1109,7 @@ namespace DaHRTs2
                                             if ( dilArrEventDays[ thisIndex ] != 0 ) break;
                                             thisIndex += 1;
                                         }
+                                        if ( thisIndex > 12 ) thisIndex = 12;
                                         who = dilArrStart[ thisIndex ];
                                     }
 

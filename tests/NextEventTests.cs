@@ -133,6 +133,14 @@ namespace DaHRTs2.Tests
             Assert.Equal(new DateTime(2013, 9, 18, 19, 0, 0), Next(dil, new DateTime(2013, 9, 16, 10, 0, 0)));
             Assert.StartsWith("[ Hills-Thomas Preset - Every 3 Days ]", Label(dil, "lblDilEvents", new DateTime(2013, 9, 16, 10, 0, 0)));
 
+            // A level 2, then a level 1, that ends on the day with no used level after it falls
+            // back to level 12 once the day's times are past, as later levels do.
+            DDF.DFSelectedPattern = 4;
+            DDF.DFUSArrEventDays[3] = DDF.DFUSArrEventDays[6] = 0;
+            Assert.Equal(new DateTime(2013, 1, 26, 19, 0, 0), Next(dil, new DateTime(2012, 12, 11, 20, 0, 0)));
+            DDF.DFUSArrEventDays[2] = 0;
+            Assert.Equal(new DateTime(2013, 1, 26, 19, 0, 0), Next(dil, new DateTime(2012, 10, 30, 20, 0, 0)));
+
             DDF.DFSelectedPattern = 0;
             Assert.Equal(DDF.noDilEvents, Label(dil, "lblDilEvents", Jan1));
             Assert.Equal(DDF.TokenNeverExpiresValue, DaHRTsMain.dilLblExpiryToken);

@@ -133,13 +133,13 @@ namespace DaHRTs2
         }
 
         /// <summary>
-        /// Shows entries 1 to count of the built list, skipping the unused slot 0. count must not
-        /// exceed the number of entries built, which is at least 252.
+        /// Shows entries 1 to count of the built list, skipping the unused slot 0, or fewer when
+        /// the plan ends before count entries were built.
         /// </summary>
         private void DLlistBoxLoad(int count)
         {
             lbxDL.Items.Clear();
-            for (int i=1; i<=count; i++) lbxDL.Items.Add(sIDLInfoDL[i]);
+            for (int i=1; i<=count && sIDLInfoDL[i] != null; i++) lbxDL.Items.Add(sIDLInfoDL[i]);
         }
            
         /// <summary>
@@ -171,8 +171,8 @@ namespace DaHRTs2
 
             // Entries are stored from index 1 and the check only happens before each date, so one
             // level-1 date can still write three entries. With cnt at 252, those land at indices
-            // 252 to 254, which is why the array holds 255. At least 252 entries are always
-            // filled, which covers the largest list choice of 250.
+            // 252 to 254, which is why the array holds 255. Unless the plan's last used level ends
+            // first, at least 252 entries are filled, which covers the largest list choice of 250.
             while (cnt < 253) {
 
                 if (ipDate <= sIDLendDatesArr[level]) {
@@ -189,10 +189,11 @@ namespace DaHRTs2
 
                 else {
                     // Once a level's last date is passed, move to the next level with a non-zero
-                    // count and restart from its own first date. The skip stops at 12 because the
-                    // per-level arrays hold 13 entries, with index 0 unused.
+                    // count and restart from its own first date. With none left after it the list
+                    // ends there, as the per-level arrays hold 13 entries, with index 0 unused.
                     level++;
-                    while (sIDLeventDays[level] == 0 && level < 12) { level++; }
+                    while (level < 13 && sIDLeventDays[level] == 0) { level++; }
+                    if (level > 12) break;
                     ipDate = sIDLstartDatesArr[level];
                 }
             }

@@ -5,7 +5,7 @@ using Xunit;
 
 namespace DaHRTs2.Tests
 {
-    /// <summary>View > HRT Settings Info: the BP and estrogen lists of coming events.</summary>
+    /// <summary>View: the dilation, BP and estrogen lists of coming events.</summary>
     public class EventViewTests : UiTest
     {
         static string Day(int fromToday, string time)
@@ -35,6 +35,30 @@ namespace DaHRTs2.Tests
                     Find<Button>(d, "btnDismiss").PerformClick();
                 });
                 Click(main, "ViewBP");
+                main.Dispose();
+            });
+        }
+
+        [Fact]
+        public void ViewDilationEndsTheListWithThePlansLastSession()
+        {
+            DDF.DFSelectedPattern = 4;
+            Array.Clear(DDF.DFUSArrEventDays, 2, 11);
+            DDF.DFUSArrEventDays[1] = 2;
+            DDF.DFUSArrStart[1] = DateTime.Today;
+            DDF.DFUSArrEnd[1] = DateTime.Today.AddDays(1);
+            SaveDDF();
+            OnUi(() =>
+            {
+                var main = StartMain();
+                When<dahrtsSettingsInfoDL>(d =>
+                {
+                    var list = Find<ListBox>(d, "lbxDL");
+                    Assert.Equal(6, list.Items.Count);
+                    Assert.Equal(DateTime.Today.AddDays(1).ToString("ddd dd MMM yyyy") + "  At 19:00", list.Items[5]);
+                    Find<Button>(d, "btnClose").PerformClick();
+                });
+                Click(main, "MMViewDilation");
                 main.Dispose();
             });
         }

@@ -232,12 +232,14 @@ namespace DaHRTs2
 
             // This may advance lineToUse, so the time selection below must run after it.
             eventDate = getNextDate(lineToUse);
+            // A session on a later day than today starts with that day's first time.
+            bool laterDay = eventDate != DateTime.Today.ToString("dddd dd MMMM yyyy");
 
             if (lineToUse == 1)
             {
                 // DateTime.Parse of a bare time gives that time today, so each check is against
                 // today's clock; the first time not yet passed is shown, otherwise the third.
-                if (DateTime.Now <= DateTime.Parse(arrEventTimes[lineToUse].Substring(00, 05)))
+                if (laterDay || DateTime.Now <= DateTime.Parse(arrEventTimes[lineToUse].Substring(00, 05)))
                 {
                     eventTime = "  At  " + arrEventTimes[lineToUse].Substring(00, 05);
                 }
@@ -256,7 +258,7 @@ namespace DaHRTs2
 
             else if (lineToUse == 2)
             {
-                if (DateTime.Now < DateTime.Parse(arrEventTimes[lineToUse].Substring(00, 05)))
+                if (laterDay || DateTime.Now < DateTime.Parse(arrEventTimes[lineToUse].Substring(00, 05)))
                 {
                     eventTime = "  At  " + arrEventTimes[lineToUse].Substring(00, 05);
                 }
@@ -497,7 +499,7 @@ namespace DaHRTs2
                     else
                     {
                         // An empty second time makes the second dose count as already passed.
-                        nowTime = DateTime.Now;
+                        nowTime = now;
                     }
 
                     if (nextDate > endDate || now < endTime)
@@ -563,10 +565,16 @@ namespace DaHRTs2
                 now = DateTime.Now;
                 endTime = DateTime.Parse(sfDataHRTESTime1.Substring(0,05) +
                     ":00");
-                // The second time is parsed even when only one dose a day is used, so it must hold
-                // a valid time or this throws.
-                nowTime = DateTime.Parse(sfDataHRTESTime2.Substring(0,05) +
-                    ":00");
+                // An empty second time, as once-daily doses leave it, counts as already passed.
+                if (sfDataHRTESTime2 != "")
+                {
+                    nowTime = DateTime.Parse(sfDataHRTESTime2.Substring(0,05) +
+                        ":00");
+                }
+                else
+                {
+                    nowTime = now;
+                }
 
                 switch (sfDataHRTESFreq)
                 {

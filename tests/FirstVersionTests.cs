@@ -94,6 +94,17 @@ namespace DaHRTs2.Tests
             int day = DateTime.Now.TimeOfDay >= new TimeSpan(23, 59, 0) ? 1 : 0;   // past 23:59 it is tomorrow's
             Assert.Equal("[ My Own Plan - 1 Event per Day ]  " + Day(day) + "   At  23:59", sfVars.getNextDilEvent());
             Assert.Equal(DateTime.Today.AddDays(-25).AddDays(110 + 27), sfVars.arrStartDates[12]);
+
+            // Once the last time of line 1 or 2 has passed today, tomorrow's first time is next.
+            if (DateTime.Now.TimeOfDay > new TimeSpan(0, 2, 0))
+            {
+                sfVars.sfDataUserStartDate = DateTime.Today;
+                sfVars.sfDataEvt1 = "00:00/00:01/00:02";
+                Assert.Equal("[ My Own Plan - 3 Events per Day ]  " + Day(1) + "   At  00:00", sfVars.getNextDilEvent());
+                sfVars.sfDataLine1Dur = 0;
+                sfVars.sfDataEvt2 = "00:00/00:01";
+                Assert.Equal("[ My Own Plan - 2 Events per Day ]  " + Day(1) + "   At  00:00", sfVars.getNextDilEvent());
+            }
         }
 
         [Fact]
@@ -139,6 +150,11 @@ namespace DaHRTs2.Tests
             sfVars.sfDataHRTESFreq = "10 Days";
             sfVars.sfDataHRTESStart = DateTime.Today.AddDays(-10);
             Assert.Equal("[ Next HRT Estrogen Event Due ]  " + Day(10) + "  At  00:00", sfVars.getNextESEvent());
+
+            // Once daily leaves the second time empty.
+            sfVars.sfDataHRTESFreq = "Once Daily";
+            sfVars.sfDataHRTESTime2 = "";
+            Assert.Equal("[ Next HRT Estrogen Event Due ]  " + Day(1) + "  At  00:00", sfVars.getNextESEvent());
         }
     }
 }

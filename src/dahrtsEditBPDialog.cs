@@ -493,9 +493,9 @@ namespace DaHRTs2
 			}
 			else
 			{
-				// On cancel, the labels return to the last accepted date, or are blanked if none
-				// was set.
-				if (!bpSet) 
+				// On cancel, the labels return to the date picked or saved before, or are blanked
+				// if there is none yet (year 1, as chkAcceptBtn reads it).
+				if (bpStartDate.Year == 1) 
 				{
 					lblBPDay.Text = string.Empty;
 					lblBPDate.Text = string.Empty;

@@ -523,9 +523,9 @@ namespace DaHRTs2
             }
             else
             {
-                // If the picker is cancelled with no saved plan, the date stays blank and saving
-                // stays disabled. With a saved plan, the labels show esStartDate again.
-                if (!esSet)
+                // If the picker is cancelled before any date was picked or saved, the date stays
+                // blank and saving stays disabled. Otherwise the labels show esStartDate again.
+                if (lblESDate.Text == string.Empty)
                 {
                     lblESDay.Text = string.Empty;
                     lblESDate.Text = string.Empty;

@@ -278,9 +278,9 @@ namespace DaHRTs2
             }
             else
             {
-                // On cancel, the labels go back to the saved date, or blank if nothing is saved,
-                // so Accept reads the real state.
-                if (!tbSet)
+                // On cancel, the labels go back to the date picked or saved before, or stay blank
+                // if there is none yet, so Accept reads the real state.
+                if (lblTBDate.Text == string.Empty)
                 {
                     lblTBDay.Text = string.Empty;
                     lblTBDate.Text = string.Empty;

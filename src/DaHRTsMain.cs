@@ -135,6 +135,9 @@ namespace DaHRTs2
             // been written, so the in-memory values match the file.
             if ( ! DDF.readSettingsFromDisk() )
             {
+                // A failed save above may have left it shown modeless, and a shown form cannot be
+                // shown modal.
+                frmdahrtsError.Hide();
                 frmdahrtsError.ShowDialog();
             }
 
@@ -420,6 +423,7 @@ namespace DaHRTs2
             // The settings are read back from disk so the in-memory values match what was saved.
             if ( ! DDF.readSettingsFromDisk() )
             {
+                frmdahrtsError.Hide();
                 frmdahrtsError.ShowDialog();
             }
 
@@ -473,6 +477,7 @@ namespace DaHRTs2
 
             if ( ! DDF.readSettingsFromDisk() )
             {
+                frmdahrtsError.Hide();
                 frmdahrtsError.ShowDialog();
             }
 
@@ -528,6 +533,7 @@ namespace DaHRTs2
 
             if ( ! DDF.readSettingsFromDisk() )
             {
+                frmdahrtsError.Hide();
                 frmdahrtsError.ShowDialog();
             }
 
@@ -581,6 +587,7 @@ namespace DaHRTs2
 
             if ( ! DDF.readSettingsFromDisk() )
             {
+                frmdahrtsError.Hide();
                 frmdahrtsError.ShowDialog();
             }
 
@@ -593,12 +600,12 @@ namespace DaHRTs2
         {
             dahrtsSettingsInfoDL form1 = new dahrtsSettingsInfoDL();
             form1.ShowDialog();
-            // The dialog is closed and disposed only on OK.
+            // The dialog is closed on OK, and disposed however it was closed.
             if ( form1.DialogResult == DialogResult.OK )
             {
                 form1.Close();
-                form1.Dispose();
             }
+            form1.Dispose();
         }
 
         private void ViewBP_Click( object sender, EventArgs e )
@@ -608,8 +615,8 @@ namespace DaHRTs2
             if ( form1.DialogResult == DialogResult.OK )
             {
                 form1.Close();
-                form1.Dispose();
             }
+            form1.Dispose();
         }
 
         private void ViewES_Click( object sender, EventArgs e )
@@ -619,8 +626,8 @@ namespace DaHRTs2
             if ( form1.DialogResult == DialogResult.OK )
             {
                 form1.Close();
-                form1.Dispose();
             }
+            form1.Dispose();
         }
 
         private void ViewTBlocker_Click( object sender, EventArgs e )
@@ -630,8 +637,8 @@ namespace DaHRTs2
             if ( form1.DialogResult == DialogResult.OK )
             {
                 form1.Close();
-                form1.Dispose();
             }
+            form1.Dispose();
         }
 
         private void MMSettings_Click( object sender, EventArgs e )
@@ -646,9 +653,9 @@ namespace DaHRTs2
                 // before the colours and the layout are redrawn.
                 Settings.Default.Reload();
                 settingsForm.Close();
-                settingsForm.Dispose();
                 redrawMainScreen();
             }
+            settingsForm.Dispose();
         }
 
         private void HelpOnline_Click( object sender, EventArgs e )

@@ -10,6 +10,7 @@ namespace DaHRTs2
             {
                 components.Dispose();
             }
+            if (disposing) DLDateDialog.Dispose();
             base.Dispose(disposing);
         }
 

@@ -56,6 +56,7 @@ namespace DaHRTs2
 				{
 					components.Dispose();
 				}
+				BPDateDialog.Dispose();
 			}
 			base.Dispose(disposing);
 		}

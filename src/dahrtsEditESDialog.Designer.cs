@@ -10,6 +10,7 @@ namespace DaHRTs2
             {
                 components.Dispose();
             }
+            if (disposing) ESDateDialog.Dispose();
             base.Dispose(disposing);
         }
 

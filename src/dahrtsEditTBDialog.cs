@@ -51,6 +51,7 @@ namespace DaHRTs2
             {
                 components.Dispose();
             }
+            if (disposing) TBDateDialog.Dispose();
             base.Dispose(disposing);
         }
 

@@ -10,6 +10,7 @@ namespace DaHRTs2
             {
                 components.Dispose();
             }
+            if (disposing) PDDateDialog.Dispose();
             base.Dispose(disposing);
         }
 

@@ -1,376 +1,310 @@
+using System;
+using System.Windows.Forms;
+using DaHRTs2.Properties;
+
 #pragma warning disable 1591
 
 namespace DaHRTs2
 {
-    partial class dahrtsEditTBDialog
+    public partial class dahrtsEditTBDialog : Form
     {
-        /// <summary>
-        /// Required designer variable.
-        /// </summary>
-        private System.ComponentModel.IContainer components = null;
+        // current T-Blocker settings, exchanged through the Access properties
+        private bool tbSet;
+        private int tbDelMeth;
+        private string tbFreq;
+        private string tbTime1;
+        private string tbTime2;
+        private DateTime tbStartDate;
+        private int tbTime1Index;
+        private int tbTime2Index;
 
-        /// <summary>
-        /// Each string is compared verbatim elsewhere in this dialog, so the spelling, spacing and
-        /// order must match those checks; index 0 is "Once Daily", index 1 "Twice Daily".
-        /// </summary>
-        private string[] OralFreq = { "Once Daily", "Twice Daily" };
-        /// <summary>
-        /// The leading space in " 4 Weekly" is part of the value the load code compares against;
-        /// removing it would make a saved 4-weekly setting load as 12-weekly.
-        /// </summary>
-        private string[] injFreq = { " 4 Weekly", "12 Weekly" };
-        /// <summary>
-        /// Item index equals the hour, so the first two characters of a saved time parse straight
-        /// back to a SelectedIndex, e.g. "07:00" gives 7.
-        /// </summary>
-        private string[] my24HourStrings = new string[] {
-            "00:00", "01:00", "02:00", "03:00", "04:00", "05:00", "06:00", "07:00",
-            "08:00", "09:00", "10:00", "11:00", "12:00", "13:00", "14:00", "15:00",
-            "16:00", "17:00", "18:00", "19:00", "20:00", "21:00", "22:00", "23:00"
-        };
-
-        /// <summary>
-        /// Cleared while the form fills the controls in code, so the change handlers skip it and do
-        /// not wipe the values being shown.
-        /// </summary>
-        private bool calledByUser = true;
-
-        /// <summary>
-        /// One date dialog is kept for the life of this form and reused on every click of the date
-        /// button.
-        /// </summary>
-        private dahrtsDateDialog TBDateDialog = new dahrtsDateDialog();
-
-        /// <summary>
-        /// Clean up any resources being used.
-        /// </summary>
-        /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
-        protected override void Dispose(bool disposing)
+        public dahrtsEditTBDialog()
         {
-            if (disposing && (components != null))
+            InitializeComponent();
+        }
+
+        private void EditTBDialog_Load(object sender, EventArgs e)
+        {
+            this.ForeColor = Settings.Default.FColor;
+            this.BackColor = Settings.Default.BColor;
+            lblCopyright.Text = "DaHRTs System 2 - Copyright (c) 2014-15 LormeVia Software";
+            btnCANCELTB.Enabled = true;
+
+            // Assumes textBox1 on the date dialog is reachable from here; the text is the hint
+            // shown when picking a start date.
+            TBDateDialog.textBox1.Text = "Testosterone Blocker Settings\r\n" +
+                                    "\r\n" +
+                                    "Click the Arrow-Head on the right\r\n" +
+                                    "& select the first date you\r\n" +
+                                    " want to be reminded from";
+
+            // Saved settings load with Accept disabled, so it only becomes enabled after the user
+            // changes something.
+            if (tbSet == true)
             {
-                components.Dispose();
+                calledByUser = false;
+                lblTBHeader.Text = "Current T-Blocker Settings";
+                btnSTOPTB.Enabled = true;
+                btnTBACCEPTSAVE.Enabled = false;
+                if (tbDelMeth == 1)      // oral
+                {
+                    // Define the Dose Radio Button, and the Frequency ComboBox
+                    rbtnTBDMORAL.Checked = true;
+
+                    cbxTBFreq.Items.Clear();
+                    // Add items to the combobox - Once Daily or Twice Daily
+                    cbxTBFreq.Items.AddRange(OralFreq);
+                    // select the correct item
+                    if (tbFreq == "Once Daily")
+                    {
+                        cbxTBFreq.SelectedIndex = 0;
+                        // And set the Time Boxes for a stary with just one 24hr clock
+                        cbxTBTime1.Items.Clear();
+                        //// Add the 24 hour times for the dose1 time
+                        cbxTBTime1.Items.AddRange(my24HourStrings);
+                        // say which item is selected...
+                        tbTime1Index = Convert.ToInt32(tbTime1.Substring(0, 2));
+                        cbxTBTime1.SelectedIndex = tbTime1Index;
+                        //// clear the second boxes
+                        cbxTBTime2.Items.Clear();
+                        // A single blank item keeps the combo showing empty when there is no
+                        // second dose.
+                        cbxTBTime2.Items.Add(string.Empty);
+                    }
+                    else // almost "Twice Daily" then
+                    {
+                        cbxTBFreq.SelectedIndex = 1;
+
+                        cbxTBTime1.Items.Clear();
+                        cbxTBTime1.Items.AddRange(my24HourStrings);
+                        //// Remove 23:00 hrs, cos No dose 2 at that time...
+                        cbxTBTime1.Items.RemoveAt(23);
+                        tbTime1Index = Convert.ToInt32(tbTime1.Substring(0, 2));
+                        cbxTBTime1.SelectedIndex = tbTime1Index;
+
+                        cbxTBTime2.Items.Clear();
+                        cbxTBTime2.Items.AddRange(my24HourStrings);
+                        // Time 2 lists only hours after Time 1: with Time 1 at 08:00, nine items
+                        // are removed and the list starts at 09:00.
+                        for (int i = 0; i <= tbTime1Index; i++) cbxTBTime2.Items.RemoveAt(0);
+                        // say which item is selected...
+                        tbTime2Index = Convert.ToInt32(tbTime2.Substring(0, 2));
+                        // The offset reverses that removal: Time 1 08:00 and Time 2 20:00 select
+                        // index 20 - 8 - 1 = 11.
+                        cbxTBTime2.SelectedIndex = (tbTime2Index - tbTime1Index) - 1;
+                    }
+                }
+                else   // Implant
+                {
+                    rbtnTBDMINJECT.Checked = true;
+                    cbxTBFreq.Items.Clear();
+                    cbxTBFreq.Items.AddRange(injFreq);
+                    if (tbFreq == " 4 Weekly") cbxTBFreq.SelectedIndex = 0;
+                    else cbxTBFreq.SelectedIndex = 1;
+
+                    cbxTBTime1.Items.Clear();
+                    //// Add the 24 hour times for the dose1 time
+                    cbxTBTime1.Items.AddRange(my24HourStrings);
+                    tbTime1Index = Convert.ToInt32(tbTime1.Substring(0, 2));
+                    cbxTBTime1.SelectedIndex = tbTime1Index;
+                    //// clear the second boxes
+                    cbxTBTime2.Items.Clear();
+                    cbxTBTime2.Items.Add(string.Empty);
+                    cbxTBTime2.SelectedIndex = -1;
+                }
+                // set the start date labels
+                lblTBDate.Text = tbStartDate.ToString();
+                lblTBDay.Text = tbStartDate.ToString("dddd");
+
+                calledByUser = true;
             }
-            if (disposing) TBDateDialog.Dispose();
-            base.Dispose(disposing);
+            else  // case false
+            {
+                // Resetting the radio buttons and combos below would otherwise fire the handlers.
+                calledByUser = false;
+
+                lblTBHeader.Text = "T-Blockers - No Events Defined";
+
+                rbtnTBDMINJECT.Checked = false;
+                rbtnTBDMORAL.Checked = false;
+                cbxTBFreq.Items.Clear();
+                cbxTBFreq.Items.Add(string.Empty);
+                cbxTBTime1.Items.Clear();
+                cbxTBTime1.Items.Add(string.Empty);
+                cbxTBTime2.Items.Clear();
+                cbxTBTime2.Items.Add(string.Empty);
+                lblTBDate.Text = string.Empty;
+                lblTBDay.Text = string.Empty;
+
+                btnSTOPTB.Enabled = false;
+                btnTBACCEPTSAVE.Enabled = false;
+
+                calledByUser = true;
+            }
         }
 
-        #region Windows Form Designer generated code
-
-        /// <summary>
-        /// Required method for Designer support - do not modify
-        /// the contents of this method with the code editor.
-        /// </summary>
-        private void InitializeComponent()
+        #region TBBox controls
+        private void rbtnTBDMORAL_CheckedChanged(object sender, EventArgs e)
         {
-            this.btnTBACCEPTSAVE = new System.Windows.Forms.Button();
-            this.btnCANCELTB = new System.Windows.Forms.Button();
-            this.btnSTOPTB = new System.Windows.Forms.Button();
-            this.lblCopyright = new System.Windows.Forms.Label();
-            this.lblTBHeader = new System.Windows.Forms.Label();
-            this.pnlTB = new System.Windows.Forms.Panel();
-            this.lblTBDay = new System.Windows.Forms.Label();
-            this.lblTBDate = new System.Windows.Forms.Label();
-            this.lblTBBegin = new System.Windows.Forms.Label();
-            this.btnTBDate = new System.Windows.Forms.Button();
-            this.lblTBTime2 = new System.Windows.Forms.Label();
-            this.lblTBTime1 = new System.Windows.Forms.Label();
-            this.cbxTBTime1 = new System.Windows.Forms.ComboBox();
-            this.cbxTBTime2 = new System.Windows.Forms.ComboBox();
-            this.lblTBFreq = new System.Windows.Forms.Label();
-            this.cbxTBFreq = new System.Windows.Forms.ComboBox();
-            this.gbxDMTB = new System.Windows.Forms.GroupBox();
-            this.rbtnTBDMINJECT = new System.Windows.Forms.RadioButton();
-            this.rbtnTBDMORAL = new System.Windows.Forms.RadioButton();
-            this.pnlTB.SuspendLayout();
-            this.gbxDMTB.SuspendLayout();
-            this.SuspendLayout();
-            // 
-            // btnTBACCEPTSAVE
-            // 
-            this.btnTBACCEPTSAVE.DialogResult = System.Windows.Forms.DialogResult.OK;
-            this.btnTBACCEPTSAVE.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.btnTBACCEPTSAVE.Location = new System.Drawing.Point(399, 175);
-            this.btnTBACCEPTSAVE.Name = "btnTBACCEPTSAVE";
-            this.btnTBACCEPTSAVE.Size = new System.Drawing.Size(115, 30);
-            this.btnTBACCEPTSAVE.TabIndex = 20;
-            this.btnTBACCEPTSAVE.Text = "Accept && Save";
-            this.btnTBACCEPTSAVE.UseVisualStyleBackColor = true;
-            // 
-            // btnCANCELTB
-            // 
-            this.btnCANCELTB.DialogResult = System.Windows.Forms.DialogResult.Abort;
-            this.btnCANCELTB.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.btnCANCELTB.Location = new System.Drawing.Point(227, 175);
-            this.btnCANCELTB.Name = "btnCANCELTB";
-            this.btnCANCELTB.Size = new System.Drawing.Size(115, 30);
-            this.btnCANCELTB.TabIndex = 19;
-            this.btnCANCELTB.Text = "Cancel";
-            this.btnCANCELTB.UseVisualStyleBackColor = true;
-            // 
-            // btnSTOPTB
-            // 
-            this.btnSTOPTB.DialogResult = System.Windows.Forms.DialogResult.Cancel;
-            this.btnSTOPTB.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.btnSTOPTB.Location = new System.Drawing.Point(56, 175);
-            this.btnSTOPTB.Name = "btnSTOPTB";
-            this.btnSTOPTB.Size = new System.Drawing.Size(115, 30);
-            this.btnSTOPTB.TabIndex = 18;
-            this.btnSTOPTB.Text = "Stop T-Blockers";
-            this.btnSTOPTB.UseVisualStyleBackColor = true;
-            // 
-            // lblCopyright
-            // 
-            this.lblCopyright.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.lblCopyright.Location = new System.Drawing.Point(2, 216);
-            this.lblCopyright.Name = "lblCopyright";
-            this.lblCopyright.Size = new System.Drawing.Size(560, 18);
-            this.lblCopyright.TabIndex = 17;
-            this.lblCopyright.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            // 
-            // lblTBHeader
-            // 
-            this.lblTBHeader.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.lblTBHeader.Location = new System.Drawing.Point(9, 9);
-            this.lblTBHeader.Name = "lblTBHeader";
-            this.lblTBHeader.Size = new System.Drawing.Size(550, 23);
-            this.lblTBHeader.TabIndex = 16;
-            this.lblTBHeader.Text = "TeeBlock Events Settings";
-            this.lblTBHeader.TextAlign = System.Drawing.ContentAlignment.TopCenter;
-            // 
-            // pnlTB
-            // 
-            this.pnlTB.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
-            this.pnlTB.Controls.Add(this.lblTBDay);
-            this.pnlTB.Controls.Add(this.lblTBDate);
-            this.pnlTB.Controls.Add(this.lblTBBegin);
-            this.pnlTB.Controls.Add(this.btnTBDate);
-            this.pnlTB.Controls.Add(this.lblTBTime2);
-            this.pnlTB.Controls.Add(this.lblTBTime1);
-            this.pnlTB.Controls.Add(this.cbxTBTime1);
-            this.pnlTB.Controls.Add(this.cbxTBTime2);
-            this.pnlTB.Controls.Add(this.lblTBFreq);
-            this.pnlTB.Controls.Add(this.cbxTBFreq);
-            this.pnlTB.Controls.Add(this.gbxDMTB);
-            this.pnlTB.Location = new System.Drawing.Point(12, 35);
-            this.pnlTB.Name = "pnlTB";
-            this.pnlTB.Size = new System.Drawing.Size(535, 126);
-            this.pnlTB.TabIndex = 21;
-            // 
-            // lblTBDay
-            // 
-            this.lblTBDay.Font = new System.Drawing.Font("Microsoft Sans Serif", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.lblTBDay.ForeColor = System.Drawing.Color.Black;
-            this.lblTBDay.Location = new System.Drawing.Point(385, 32);
-            this.lblTBDay.Name = "lblTBDay";
-            this.lblTBDay.Size = new System.Drawing.Size(138, 20);
-            this.lblTBDay.TabIndex = 12;
-            this.lblTBDay.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            // 
-            // lblTBDate
-            // 
-            this.lblTBDate.Font = new System.Drawing.Font("Microsoft Sans Serif", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.lblTBDate.Location = new System.Drawing.Point(385, 60);
-            this.lblTBDate.Name = "lblTBDate";
-            this.lblTBDate.Size = new System.Drawing.Size(138, 20);
-            this.lblTBDate.TabIndex = 0;
-            this.lblTBDate.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            // 
-            // lblTBBegin
-            // 
-            this.lblTBBegin.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.lblTBBegin.Location = new System.Drawing.Point(385, 8);
-            this.lblTBBegin.Name = "lblTBBegin";
-            this.lblTBBegin.Size = new System.Drawing.Size(138, 20);
-            this.lblTBBegin.TabIndex = 9;
-            this.lblTBBegin.Text = "Begin Using On ...";
-            this.lblTBBegin.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            // 
-            // btnTBDate
-            // 
-            this.btnTBDate.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.btnTBDate.Location = new System.Drawing.Point(394, 85);
-            this.btnTBDate.Name = "btnTBDate";
-            this.btnTBDate.Size = new System.Drawing.Size(120, 25);
-            this.btnTBDate.TabIndex = 11;
-            this.btnTBDate.Text = "Change Day-Date";
-            this.btnTBDate.UseVisualStyleBackColor = true;
-            this.btnTBDate.Click += new System.EventHandler(this.btnTBDate_Click);
-            // 
-            // lblTBTime2
-            // 
-            this.lblTBTime2.AutoSize = true;
-            this.lblTBTime2.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.lblTBTime2.Location = new System.Drawing.Point(306, 65);
-            this.lblTBTime2.Name = "lblTBTime2";
-            this.lblTBTime2.Size = new System.Drawing.Size(49, 16);
-            this.lblTBTime2.TabIndex = 7;
-            this.lblTBTime2.Text = "Time 2";
-            // 
-            // lblTBTime1
-            // 
-            this.lblTBTime1.AutoSize = true;
-            this.lblTBTime1.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.lblTBTime1.Location = new System.Drawing.Point(306, 8);
-            this.lblTBTime1.Name = "lblTBTime1";
-            this.lblTBTime1.Size = new System.Drawing.Size(49, 16);
-            this.lblTBTime1.TabIndex = 6;
-            this.lblTBTime1.Text = "Time 1";
-            // 
-            // cbxTBTime1
-            // 
-            this.cbxTBTime1.DropDownHeight = 200;
-            this.cbxTBTime1.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbxTBTime1.DropDownWidth = 20;
-            this.cbxTBTime1.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.cbxTBTime1.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.cbxTBTime1.FormattingEnabled = true;
-            this.cbxTBTime1.IntegralHeight = false;
-            this.cbxTBTime1.Location = new System.Drawing.Point(309, 27);
-            this.cbxTBTime1.Name = "cbxTBTime1";
-            this.cbxTBTime1.Size = new System.Drawing.Size(64, 24);
-            this.cbxTBTime1.TabIndex = 9;
-            this.cbxTBTime1.SelectedIndexChanged += new System.EventHandler(this.cbxTBTime1_SelectedIndexChanged);
-            // 
-            // cbxTBTime2
-            // 
-            this.cbxTBTime2.DropDownHeight = 200;
-            this.cbxTBTime2.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbxTBTime2.DropDownWidth = 20;
-            this.cbxTBTime2.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.cbxTBTime2.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.cbxTBTime2.FormattingEnabled = true;
-            this.cbxTBTime2.IntegralHeight = false;
-            this.cbxTBTime2.Location = new System.Drawing.Point(309, 85);
-            this.cbxTBTime2.Name = "cbxTBTime2";
-            this.cbxTBTime2.Size = new System.Drawing.Size(64, 24);
-            this.cbxTBTime2.TabIndex = 10;
-            this.cbxTBTime2.SelectedIndexChanged += new System.EventHandler(this.cbxTBTime2_SelectedIndexChanged);
-            // 
-            // lblTBFreq
-            // 
-            this.lblTBFreq.AutoSize = true;
-            this.lblTBFreq.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.lblTBFreq.Location = new System.Drawing.Point(190, 8);
-            this.lblTBFreq.Name = "lblTBFreq";
-            this.lblTBFreq.Size = new System.Drawing.Size(72, 16);
-            this.lblTBFreq.TabIndex = 3;
-            this.lblTBFreq.Text = "Dose Freq";
-            // 
-            // cbxTBFreq
-            // 
-            this.cbxTBFreq.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbxTBFreq.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.cbxTBFreq.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.cbxTBFreq.FormattingEnabled = true;
-            this.cbxTBFreq.Location = new System.Drawing.Point(192, 27);
-            this.cbxTBFreq.Name = "cbxTBFreq";
-            this.cbxTBFreq.Size = new System.Drawing.Size(100, 24);
-            this.cbxTBFreq.TabIndex = 8;
-            this.cbxTBFreq.SelectedIndexChanged += new System.EventHandler(this.cbxTBFreq_SelectedIndexChanged);
-            // 
-            // gbxDMTB
-            // 
-            this.gbxDMTB.Controls.Add(this.rbtnTBDMINJECT);
-            this.gbxDMTB.Controls.Add(this.rbtnTBDMORAL);
-            this.gbxDMTB.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.gbxDMTB.Location = new System.Drawing.Point(14, 8);
-            this.gbxDMTB.Name = "gbxDMTB";
-            this.gbxDMTB.Size = new System.Drawing.Size(160, 102);
-            this.gbxDMTB.TabIndex = 1;
-            this.gbxDMTB.TabStop = false;
-            this.gbxDMTB.Text = "  Delivery Method  ";
-            // 
-            // rbtnTBDMINJECT
-            // 
-            this.rbtnTBDMINJECT.AutoSize = true;
-            this.rbtnTBDMINJECT.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.rbtnTBDMINJECT.Location = new System.Drawing.Point(36, 65);
-            this.rbtnTBDMINJECT.Name = "rbtnTBDMINJECT";
-            this.rbtnTBDMINJECT.Size = new System.Drawing.Size(69, 20);
-            this.rbtnTBDMINJECT.TabIndex = 7;
-            this.rbtnTBDMINJECT.TabStop = true;
-            this.rbtnTBDMINJECT.Text = "Implant";
-            this.rbtnTBDMINJECT.UseVisualStyleBackColor = true;
-            this.rbtnTBDMINJECT.CheckedChanged += new System.EventHandler(this.rbtnTBDMINJECT_CheckedChanged);
-            // 
-            // rbtnTBDMORAL
-            // 
-            this.rbtnTBDMORAL.AutoSize = true;
-            this.rbtnTBDMORAL.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.rbtnTBDMORAL.Location = new System.Drawing.Point(36, 27);
-            this.rbtnTBDMORAL.Name = "rbtnTBDMORAL";
-            this.rbtnTBDMORAL.Size = new System.Drawing.Size(54, 20);
-            this.rbtnTBDMORAL.TabIndex = 2;
-            this.rbtnTBDMORAL.TabStop = true;
-            this.rbtnTBDMORAL.Text = "Oral ";
-            this.rbtnTBDMORAL.UseVisualStyleBackColor = true;
-            this.rbtnTBDMORAL.CheckedChanged += new System.EventHandler(this.rbtnTBDMORAL_CheckedChanged);
-            // 
-            // dahrtsEditTBDialog
-            // 
-            this.AutoScaleDimensions = new System.Drawing.SizeF(96F, 96F);
-            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Dpi;
-            this.BackColor = System.Drawing.Color.LightSteelBlue;
-            this.ClientSize = new System.Drawing.Size(564, 234);
-            this.ControlBox = false;
-            this.Controls.Add(this.pnlTB);
-            this.Controls.Add(this.btnTBACCEPTSAVE);
-            this.Controls.Add(this.btnCANCELTB);
-            this.Controls.Add(this.btnSTOPTB);
-            this.Controls.Add(this.lblCopyright);
-            this.Controls.Add(this.lblTBHeader);
-            this.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
-            this.MaximizeBox = false;
-            this.MinimizeBox = false;
-            this.Name = "dahrtsEditTBDialog";
-            this.ShowInTaskbar = false;
-            this.SizeGripStyle = System.Windows.Forms.SizeGripStyle.Hide;
-            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
-            this.Text = "DaHRTs System 2 - TeeBlock Editor";
-            this.TopMost = true;
-            this.Load += new System.EventHandler(this.EditTBDialog_Load);
-            this.pnlTB.ResumeLayout(false);
-            this.pnlTB.PerformLayout();
-            this.gbxDMTB.ResumeLayout(false);
-            this.gbxDMTB.PerformLayout();
-            this.ResumeLayout(false);
-
+            // Only on CheckChanged to SELECTED; remember BOTH events fire on any change...
+            if (calledByUser)
+            {
+                // Both radio buttons raise CheckedChanged on a switch; only the one becoming
+                // checked resets the fields.
+                if (rbtnTBDMORAL.Checked)
+                {
+                    // 1 is oral and 2 is implant; 0, the default, means no method, which
+                    // chkAcceptBtn treats as incomplete.
+                    tbDelMeth = 1;
+                    // Changing delivery method clears frequency and times so a choice from the
+                    // other method cannot carry over.
+                    tbFreq = string.Empty;
+                    tbTime1 = string.Empty;
+                    tbTime2 = string.Empty;
+                    cbxTBFreq.Items.Clear();
+                    cbxTBFreq.Items.AddRange(OralFreq);
+                    cbxTBFreq.SelectedIndex = -1;
+                    cbxTBTime1.Items.Clear();
+                    cbxTBTime1.Items.Add(string.Empty);
+                    cbxTBTime1.SelectedIndex = -1;
+                    cbxTBTime2.Items.Clear();
+                    cbxTBTime2.Items.Add(string.Empty);
+                    cbxTBTime2.SelectedIndex = -1;
+                    chkAcceptBtn();
+                }
+            }
         }
 
-        #endregion
+        private void rbtnTBDMINJECT_CheckedChanged(object sender, EventArgs e)
+        {
+            // Only on CheckChanged to SELECTED; remember BOTH events fire on any change...
+            if (calledByUser)
+            {
+                if (rbtnTBDMINJECT.Checked)
+                {
+                    tbDelMeth = 2;
+                    tbFreq = string.Empty;
+                    tbTime1 = string.Empty;
+                    tbTime2 = string.Empty;
+                    cbxTBFreq.Items.Clear();
+                    cbxTBFreq.Items.AddRange(injFreq);
+                    cbxTBFreq.SelectedIndex = -1;
+                    cbxTBTime1.Items.Clear();
+                    cbxTBTime1.Items.Add(string.Empty);
+                    cbxTBTime1.SelectedIndex = -1;
+                    cbxTBTime2.Items.Clear();
+                    cbxTBTime2.Items.Add(string.Empty);
+                    cbxTBTime2.SelectedIndex = -1;
+                    chkAcceptBtn();
+                }
+            }
+        }
 
-        /// <summary>
-        /// Callers set these before showing the dialog and read them back after it closes;
-        /// TBSETAccess decides whether Load shows saved values or an empty form.
-        /// </summary>
-        public bool TBSETAccess { get => this.tbSet; set => this.tbSet = value; }
-        public int TBDMETHAccess { get => this.tbDelMeth; set => this.tbDelMeth = value; }
-        public string TBFREQAccess { get => this.tbFreq; set => this.tbFreq = value; }
-        public string TBTIME1Access { get => this.tbTime1; set => this.tbTime1 = value; }
-        public string TBTIME2Access { get => this.tbTime2; set => this.tbTime2 = value; }
-        public System.DateTime TBSTARTAccess { get => this.tbStartDate; set => this.tbStartDate = value; }
+        private void cbxTBFreq_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            if (calledByUser)
+            {
+                // A new frequency clears both times, because the valid Time 1 and Time 2 lists
+                // depend on it.
+                tbFreq = cbxTBFreq.Text;
+                tbTime1 = string.Empty;
+                tbTime2 = string.Empty;
 
-        private System.Windows.Forms.Button btnTBACCEPTSAVE;
-        private System.Windows.Forms.Button btnCANCELTB;
-        private System.Windows.Forms.Button btnSTOPTB;
-        private System.Windows.Forms.Label lblCopyright;
-        private System.Windows.Forms.Label lblTBHeader;
-        private System.Windows.Forms.Panel pnlTB;
-        private System.Windows.Forms.Label lblTBDate;
-        private System.Windows.Forms.Label lblTBBegin;
-        private System.Windows.Forms.Button btnTBDate;
-        private System.Windows.Forms.Label lblTBTime2;
-        private System.Windows.Forms.Label lblTBTime1;
-        private System.Windows.Forms.ComboBox cbxTBTime1;
-        private System.Windows.Forms.ComboBox cbxTBTime2;
-        private System.Windows.Forms.Label lblTBFreq;
-        private System.Windows.Forms.ComboBox cbxTBFreq;
-        private System.Windows.Forms.GroupBox gbxDMTB;
-        private System.Windows.Forms.RadioButton rbtnTBDMINJECT;
-        private System.Windows.Forms.RadioButton rbtnTBDMORAL;
-        private System.Windows.Forms.Label lblTBDay;
+                cbxTBTime1.Items.Clear();
+                cbxTBTime1.Items.AddRange(my24HourStrings);
+                cbxTBTime1.SelectedIndex = -1;
+                cbxTBTime2.Items.Clear();
+                cbxTBTime2.Items.Add(string.Empty);
+                cbxTBTime2.SelectedIndex = -1;
+
+                if (tbFreq == "Twice Daily")
+                {
+                    // Remove 23:00 hrs, cos No dose 2 at that time...
+                    cbxTBTime1.Items.RemoveAt(23);
+                }
+                chkAcceptBtn();
+            }
+        }
+
+        private void cbxTBTime1_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            if (calledByUser)
+            {
+                tbTime1 = cbxTBTime1.Text;
+                // Time 2 is cleared whenever Time 1 changes, since its list of allowed later hours
+                // is rebuilt.
+                tbTime2 = string.Empty;
+
+                // The blank placeholder item has no hour to parse, so stop here and only recheck
+                // the save button.
+                if (tbTime1.Length < 2)
+                {
+                    chkAcceptBtn();
+                    return;
+                }
+
+                // Parses the hour from the "HH:00" text of one of the 24 clock strings.
+                tbTime1Index = Convert.ToInt32(tbTime1.Substring(0, 2));
+                // change the time2 dropdown if needed...
+                if (tbFreq == "Twice Daily")
+                {
+                    cbxTBTime2.Items.Clear();
+                    cbxTBTime2.Items.AddRange(my24HourStrings);
+                    for (int i = 0; i <= tbTime1Index; i++) cbxTBTime2.Items.RemoveAt(0);
+                }
+                chkAcceptBtn();
+            }
+        }
+
+        private void cbxTBTime2_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            if (calledByUser)
+            {
+                tbTime2 = cbxTBTime2.Text;
+                chkAcceptBtn();
+            }
+        }
+
+        private void btnTBDate_Click(object sender, EventArgs e)
+        {
+            // With no saved settings a fixed date is offered as the starting point in the picker.
+            if (tbSet) TBDateDialog.SelectedDate = tbStartDate;
+            else TBDateDialog.SelectedDate = new DateTime(2012, 9, 11);
+            if (TBDateDialog.ShowDialog() == DialogResult.OK)
+            {
+                tbStartDate = TBDateDialog.DatePickedVal;
+                lblTBDay.Text = tbStartDate.ToString("dddd");
+                lblTBDate.Text = tbStartDate.ToString();
+            }
+            else
+            {
+                // On cancel, the labels go back to the date picked or saved before, or stay blank
+                // if there is none yet, so Accept reads the real state.
+                if (lblTBDate.Text == string.Empty)
+                {
+                    lblTBDay.Text = string.Empty;
+                    lblTBDate.Text = string.Empty;
+                }
+                else   // was previously set
+                {
+                    lblTBDay.Text = tbStartDate.ToString("dddd");
+                    lblTBDate.Text = tbStartDate.ToString();
+                }
+            }
+            chkAcceptBtn();
+        }
+
+        private void chkAcceptBtn()
+        {
+            // The date is judged by its label being non-empty, as no other field tracks whether a
+            // start date was picked.
+            bool bOK = (tbDelMeth != 0 && tbFreq != String.Empty && tbTime1 != String.Empty && lblTBDate.Text != string.Empty);
+            // Only twice daily needs a second time; other frequencies pass with Time 2 empty.
+            if (tbFreq == "Twice Daily" && tbTime2 == string.Empty) { bOK = false; }
+            if (bOK) btnTBACCEPTSAVE.Enabled = true;
+            else btnTBACCEPTSAVE.Enabled = false;
+        }
+        #endregion TBBox controls
     }
 }
 #pragma warning restore 1591 // Gives a warning about not documenting sections of the main code

@@ -725,7 +725,7 @@ namespace DaHRTs2
                     sysTrayIcon.BalloonTipText = "Double Click here to open Main Program" +
                         "\nor Right Click for Menu";
                     // The timeout is in milliseconds.
-                    sysTrayIcon.ShowBalloonTip( 300 ); ;
+                    sysTrayIcon.ShowBalloonTip( 300 );
                     InitialStartup = false;
                 }
             }
@@ -963,7 +963,7 @@ namespace DaHRTs2
             DateTime[] dilArrEnd = new DateTime[ 13 ];
             Int32[] dilArrEventDays = new Int32[ 13 ];
             string[] myTimes = new string[ 16 ];
-            DateTime who, strLoop;
+            DateTime nextDate, stDate;
 
             string LblString = string.Empty;
             Int32 thisIndex = 0;
@@ -1027,21 +1027,21 @@ namespace DaHRTs2
                         }
                     }
                     // this index must be the first date
-                    who = dilArrStart[ thisIndex ];
+                    nextDate = dilArrStart[ thisIndex ];
                 }
                 else
                 {
-                    who = dilArrStart[ thisIndex ];
+                    nextDate = dilArrStart[ thisIndex ];
                     // The date steps forward by the period's day offset until it reaches the given
                     // day. For example, a start of 1 May with an offset of 2 and a day of 6 May
                     // gives 7 May.
-                    while ( who.Date < DilSentDate.Date )
+                    while ( nextDate.Date < DilSentDate.Date )
                     {
-                        who = who.AddDays( DDF.DFArrDateOffset[ thisIndex ] );
+                        nextDate = nextDate.AddDays( DDF.DFArrDateOffset[ thisIndex ] );
                     }
                     // If stepping goes past the period's end, the next period with event days
                     // takes over, from its start date. The index is capped at 12.
-                    if ( who > dilArrEnd[ thisIndex ] ) // out of real date range so shift to next one
+                    if ( nextDate > dilArrEnd[ thisIndex ] ) // out of real date range so shift to next one
                     {
                         thisIndex += 1;
                         // find next non-zero array index date
@@ -1051,18 +1051,18 @@ namespace DaHRTs2
                             thisIndex += 1;
                         }
                         if ( thisIndex > 12 ) thisIndex = 12;
-                        who = dilArrStart[ thisIndex ];
+                        nextDate = dilArrStart[ thisIndex ];
                     }
                 }
-                // strLoop keeps the chosen day at midnight, so other hours or a further step can
+                // stDate keeps the chosen day at midnight, so other hours or a further step can
                 // be added to it.
-                strLoop = who; // save start date
+                stDate = nextDate; // save start date
 
-                who = who.AddHours( Convert.ToInt32( myTimes[ thisIndex ].Substring( 0, 2 ) ) );
+                nextDate = nextDate.AddHours( Convert.ToInt32( myTimes[ thisIndex ].Substring( 0, 2 ) ) );
                 // if the 1st event of this array is less than current time 
                 // we need to choose either Wednesday 2nd event OR the next Array 1st event
                 // or second event on Wednesday
-                if ( who < DilSentDate )
+                if ( nextDate < DilSentDate )
                 {
                     // Periods 1 and 2 have extra times that come from the entries 13 to 15.
                     if ( thisIndex < 3 )
@@ -1071,14 +1071,14 @@ namespace DaHRTs2
                         // before moving on by the offset.
                         if ( thisIndex == 2 ) // Wed - representing 1st & 2nd event
                         {
-                            who = strLoop;
-                            who = who.AddHours( Convert.ToInt32( myTimes[ 15 ].Substring( 0, 2 ) ) );
-                            if ( who < DilSentDate )
+                            nextDate = stDate;
+                            nextDate = nextDate.AddHours( Convert.ToInt32( myTimes[ 15 ].Substring( 0, 2 ) ) );
+                            if ( nextDate < DilSentDate )
                             {
-                                who = strLoop;
-                                who = who.AddDays( DDF.DFArrDateOffset[ thisIndex ] );
+                                nextDate = stDate;
+                                nextDate = nextDate.AddDays( DDF.DFArrDateOffset[ thisIndex ] );
                                 // is new date out of current best one
-                                if ( who > dilArrEnd[ thisIndex ] ) // out of date range so shift to next one
+                                if ( nextDate > dilArrEnd[ thisIndex ] ) // out of date range so shift to next one
                                 {
                                     thisIndex += 1;
                                     for ( int c = thisIndex; c <= 12; c += 1 )
@@ -1087,28 +1087,28 @@ namespace DaHRTs2
                                         thisIndex += 1;
                                     }
                                     if ( thisIndex > 12 ) thisIndex = 12;
-                                    who = dilArrStart[ thisIndex ];
+                                    nextDate = dilArrStart[ thisIndex ];
                                 }
 
-                                who = who.AddHours( Convert.ToInt32( myTimes[ thisIndex ].Substring( 0, 2 ) ) );
+                                nextDate = nextDate.AddHours( Convert.ToInt32( myTimes[ thisIndex ].Substring( 0, 2 ) ) );
                             }
                         }
                         else // thisIndex is either Mon or Tue (only 1 time)
                         {
                             // For period 1, entries 13 and then 14 are tried as later times on the
                             // same day, before moving on by the offset.
-                            who = strLoop;
-                            who = who.AddHours( Convert.ToInt32( myTimes[ 13 ].Substring( 0, 2 ) ) );
-                            if ( who < DilSentDate )
+                            nextDate = stDate;
+                            nextDate = nextDate.AddHours( Convert.ToInt32( myTimes[ 13 ].Substring( 0, 2 ) ) );
+                            if ( nextDate < DilSentDate )
                             {
-                                who = strLoop;
-                                who = who.AddHours( Convert.ToInt32( myTimes[ 14 ].Substring( 0, 2 ) ) );
-                                if ( who < DilSentDate )
+                                nextDate = stDate;
+                                nextDate = nextDate.AddHours( Convert.ToInt32( myTimes[ 14 ].Substring( 0, 2 ) ) );
+                                if ( nextDate < DilSentDate )
                                 {
-                                    who = strLoop;
-                                    who = who.AddDays( DDF.DFArrDateOffset[ thisIndex ] );
+                                    nextDate = stDate;
+                                    nextDate = nextDate.AddDays( DDF.DFArrDateOffset[ thisIndex ] );
                                     // is new date out of current best one
-                                    if ( who > dilArrEnd[ thisIndex ] ) // out of date range so shift to next one
+                                    if ( nextDate > dilArrEnd[ thisIndex ] ) // out of date range so shift to next one
                                     {
                                         thisIndex += 1;
                                         for ( int c = thisIndex; c <= 12; c += 1 )
@@ -1117,10 +1117,10 @@ namespace DaHRTs2
                                             thisIndex += 1;
                                         }
                                         if ( thisIndex > 12 ) thisIndex = 12;
-                                        who = dilArrStart[ thisIndex ];
+                                        nextDate = dilArrStart[ thisIndex ];
                                     }
 
-                                    who = who.AddHours( Convert.ToInt32( myTimes[ thisIndex ].Substring( 0, 2 ) ) );
+                                    nextDate = nextDate.AddHours( Convert.ToInt32( myTimes[ thisIndex ].Substring( 0, 2 ) ) );
                                 }
                             }
                         }
@@ -1130,10 +1130,10 @@ namespace DaHRTs2
                         // Periods 3 and up have one time a day, so a passed hour moves on by the
                         // period's offset. If that goes past the end, the next period with event
                         // days is used.
-                        who = strLoop;
-                        who = who.AddDays( DDF.DFArrDateOffset[ thisIndex ] );
+                        nextDate = stDate;
+                        nextDate = nextDate.AddDays( DDF.DFArrDateOffset[ thisIndex ] );
                         // is new date out of current best one
-                        if ( who > dilArrEnd[ thisIndex ] ) // out of date range so shift to next one
+                        if ( nextDate > dilArrEnd[ thisIndex ] ) // out of date range so shift to next one
                         {
                             thisIndex += 1;
                             for ( int c = thisIndex; c <= 12; c += 1 )
@@ -1143,19 +1143,19 @@ namespace DaHRTs2
                             }
                             // this will normally be just 1  but just in case
                             if ( thisIndex > 12 ) thisIndex = 12;
-                            who = dilArrStart[ thisIndex ];
+                            nextDate = dilArrStart[ thisIndex ];
                         }
 
-                        who = who.AddHours( Convert.ToInt32( myTimes[ thisIndex ].Substring( 0, 2 ) ) );
+                        nextDate = nextDate.AddHours( Convert.ToInt32( myTimes[ thisIndex ].Substring( 0, 2 ) ) );
                     }
                 }
 
 
                 // Date Format dddd MMM dd - h:mm tt
-                LblString = who.ToString( lblDayMonDateFormat ) + " At " + who.ToString( lblHourMinFormat );
+                LblString = nextDate.ToString( lblDayMonDateFormat ) + " At " + nextDate.ToString( lblHourMinFormat );
                 
                 // The timer compares against this token to highlight the dilation label and alert.
-                dilLblExpiryToken = who; // save it
+                dilLblExpiryToken = nextDate; // save it
 
                 // The label names the chosen pattern and the frequency text of the period that was
                 // found.

@@ -150,7 +150,7 @@ namespace DaHRTs2
         {
            
             DateTime ipDate;
-            int y = 0, level = 0, cnt = 1;
+            int level = 0, cnt = 1;
 
             // The current level is the highest level that has started on or before today and has a
             // non-zero event count. Levels with a zero count are treated as absent from the plan.
@@ -162,7 +162,7 @@ namespace DaHRTs2
             // first listed date. The step must be positive or this loop never ends.
             if (level != 0) { ipDate = sIDLstartDatesArr[level]; while (ipDate < DateTime.Today)  ipDate = ipDate.AddDays(DDF.DFArrDateOffset[level]); }
             else { if (DDF.DFSelectedPattern != 4) { level = 1; ipDate = sIDLstartDatesArr[1]; } else 
-            { for (int i = 1; i < 13; i++) { if (sIDLeventDays[i] != 0) { y = i; break; } } level = y; ipDate = sIDLstartDatesArr[level]; } }
+            { for (int i = 1; i < 13; i++) { if (sIDLeventDays[i] != 0) { level = i; break; } } ipDate = sIDLstartDatesArr[level]; } }
 
             // This must be set before populateTable runs, because the table highlight compares
             // each row against it.
@@ -228,18 +228,18 @@ namespace DaHRTs2
         /// The frequency text is written here as well as in the designer, so the highlighted "&gt;
         /// &lt;" form replaces the plain one.
         /// </summary>
-        private void populateTable(int count)
+        private void populateTable(int level)
         {
-            // Shown instead of an end date when a level's count is 65535, so that level has no
+            // Shown instead of an end date when a level's count is DDF.MaxVal, so that level has no
             // real last date to display.
-            string lvl = "  * * * * * * * * * * * * ";
+            string noEndText = "  * * * * * * * * * * * * ";
             string fmat = "ddd  -  dd MMM yyyy";
 
-            switch (count)
+            switch (level)
             {
                 // Non-current rows are reset to black explicitly rather than left at the form's
                 // fore colour from settings.
-                case 1: if (count == currentLevel)
+                case 1: if (level == currentLevel)
                     {
                         lblFreq1.ForeColor = Properties.Settings.Default.HighLightColor;
                         lblLvl1Start.ForeColor = Properties.Settings.Default.HighLightColor;
@@ -254,12 +254,12 @@ namespace DaHRTs2
                         lblFreq1.Text = "  3 Times Daily";
                     }
                     lblLvl1Start.Text = sIDLstartDatesArr[1].ToString(fmat);
-                    // A count of 65535 replaces the end date with asterisks. Any other non-zero
+                    // A count of DDF.MaxVal replaces the end date with asterisks. Any other non-zero
                     // count shows the stored end date.
-                    if (sIDLeventDays[1] == 65535) lblLvl1End.Text = lvl; else lblLvl1End.Text = sIDLendDatesArr[1].ToString(fmat); break;
+                    if (sIDLeventDays[1] == DDF.MaxVal) lblLvl1End.Text = noEndText; else lblLvl1End.Text = sIDLendDatesArr[1].ToString(fmat); break;
 
                 case 2:
-                    if (count == currentLevel)
+                    if (level == currentLevel)
                     {
                         lblFreq2.ForeColor = Properties.Settings.Default.HighLightColor;
                         lblLvl2Start.ForeColor = Properties.Settings.Default.HighLightColor;
@@ -274,10 +274,10 @@ namespace DaHRTs2
                         lblFreq2.Text = "  Twice Daily";
                     }
                     lblLvl2Start.Text = sIDLstartDatesArr[2].ToString(fmat);
-                    if (sIDLeventDays[2] == 65535) lblLvl2End.Text = lvl; else lblLvl2End.Text = sIDLendDatesArr[2].ToString(fmat); break;
+                    if (sIDLeventDays[2] == DDF.MaxVal) lblLvl2End.Text = noEndText; else lblLvl2End.Text = sIDLendDatesArr[2].ToString(fmat); break;
 
                 case 3:
-                    if (count == currentLevel)
+                    if (level == currentLevel)
                     {
                         lblFreq3.ForeColor = Properties.Settings.Default.HighLightColor;
                         lblLvl3Start.ForeColor = Properties.Settings.Default.HighLightColor;
@@ -292,10 +292,10 @@ namespace DaHRTs2
                         lblFreq3.Text = "  Once Daily";
                     }
                     lblLvl3Start.Text = sIDLstartDatesArr[3].ToString(fmat);
-                    if (sIDLeventDays[3] == 65535) lblLvl3End.Text = lvl; else lblLvl3End.Text = sIDLendDatesArr[3].ToString(fmat); break;
+                    if (sIDLeventDays[3] == DDF.MaxVal) lblLvl3End.Text = noEndText; else lblLvl3End.Text = sIDLendDatesArr[3].ToString(fmat); break;
 
                 case 4:
-                    if (count == currentLevel)
+                    if (level == currentLevel)
                     {
                         lblFreq4.ForeColor = Properties.Settings.Default.HighLightColor;
                         lblLvl4Start.ForeColor = Properties.Settings.Default.HighLightColor;
@@ -310,10 +310,10 @@ namespace DaHRTs2
                         lblFreq4.Text = "  Every 2 Days";
                     }
                     lblLvl4Start.Text = sIDLstartDatesArr[4].ToString(fmat);
-                    if (sIDLeventDays[4] == 65535) lblLvl4End.Text = lvl; else lblLvl4End.Text = sIDLendDatesArr[4].ToString(fmat); break;
+                    if (sIDLeventDays[4] == DDF.MaxVal) lblLvl4End.Text = noEndText; else lblLvl4End.Text = sIDLendDatesArr[4].ToString(fmat); break;
 
                 case 5:
-                    if (count == currentLevel)
+                    if (level == currentLevel)
                     {
                         lblFreq5.ForeColor = Properties.Settings.Default.HighLightColor;
                         lblLvl5Start.ForeColor = Properties.Settings.Default.HighLightColor;
@@ -328,10 +328,10 @@ namespace DaHRTs2
                         lblFreq5.Text = "  Every 3 Days";
                     }
                     lblLvl5Start.Text = sIDLstartDatesArr[5].ToString(fmat);
-                    if (sIDLeventDays[5] == 65535) lblLvl5End.Text = lvl; else lblLvl5End.Text = sIDLendDatesArr[5].ToString(fmat); break;
+                    if (sIDLeventDays[5] == DDF.MaxVal) lblLvl5End.Text = noEndText; else lblLvl5End.Text = sIDLendDatesArr[5].ToString(fmat); break;
 
                 case 6:
-                    if (count == currentLevel)
+                    if (level == currentLevel)
                     {
                         lblFreq6.ForeColor = Properties.Settings.Default.HighLightColor;
                         lblLvl6Start.ForeColor = Properties.Settings.Default.HighLightColor;
@@ -346,10 +346,10 @@ namespace DaHRTs2
                         lblFreq6.Text = "  Every 4 Days";
                     }
                     lblLvl6Start.Text = sIDLstartDatesArr[6].ToString(fmat);
-                    if (sIDLeventDays[6] == 65535) lblLvl6End.Text = lvl; else lblLvl6End.Text = sIDLendDatesArr[6].ToString(fmat); break;
+                    if (sIDLeventDays[6] == DDF.MaxVal) lblLvl6End.Text = noEndText; else lblLvl6End.Text = sIDLendDatesArr[6].ToString(fmat); break;
 
                 case 7:
-                    if (count == currentLevel)
+                    if (level == currentLevel)
                     {
                         lblFreq7.ForeColor = Properties.Settings.Default.HighLightColor;
                         lblLvl7Start.ForeColor = Properties.Settings.Default.HighLightColor;
@@ -364,10 +364,10 @@ namespace DaHRTs2
                         lblFreq7.Text = "  Every 5 Days";
                     }
                     lblLvl7Start.Text = sIDLstartDatesArr[7].ToString(fmat);
-                    if (sIDLeventDays[7] == 65535) lblLvl7End.Text = lvl; else lblLvl7End.Text = sIDLendDatesArr[7].ToString(fmat); break;
+                    if (sIDLeventDays[7] == DDF.MaxVal) lblLvl7End.Text = noEndText; else lblLvl7End.Text = sIDLendDatesArr[7].ToString(fmat); break;
 
                 case 8:
-                    if (count == currentLevel)
+                    if (level == currentLevel)
                     {
                         lblFreq8.ForeColor = Properties.Settings.Default.HighLightColor;
                         lblLvl8Start.ForeColor = Properties.Settings.Default.HighLightColor;
@@ -382,10 +382,10 @@ namespace DaHRTs2
                         lblFreq8.Text = "  Every 6 Days";
                     }
                     lblLvl8Start.Text = sIDLstartDatesArr[8].ToString(fmat);
-                    if (sIDLeventDays[8] == 65535) lblLvl8End.Text = lvl; else lblLvl8End.Text = sIDLendDatesArr[8].ToString(fmat); break;
+                    if (sIDLeventDays[8] == DDF.MaxVal) lblLvl8End.Text = noEndText; else lblLvl8End.Text = sIDLendDatesArr[8].ToString(fmat); break;
 
                 case 9:
-                    if (count == currentLevel)
+                    if (level == currentLevel)
                     {
                         lblFreq9.ForeColor = Properties.Settings.Default.HighLightColor;
                         lblLvl9Start.ForeColor = Properties.Settings.Default.HighLightColor;
@@ -400,10 +400,10 @@ namespace DaHRTs2
                         lblFreq9.Text = "  Every 7 Days";
                     }
                     lblLvl9Start.Text = sIDLstartDatesArr[9].ToString(fmat);
-                    if (sIDLeventDays[9] == 65535) lblLvl9End.Text = lvl; else lblLvl9End.Text = sIDLendDatesArr[9].ToString(fmat); break;
+                    if (sIDLeventDays[9] == DDF.MaxVal) lblLvl9End.Text = noEndText; else lblLvl9End.Text = sIDLendDatesArr[9].ToString(fmat); break;
 
                 case 10:
-                    if (count == currentLevel)
+                    if (level == currentLevel)
                     {
                         lblFreq10.ForeColor = Properties.Settings.Default.HighLightColor;
                         lblLvl10Start.ForeColor = Properties.Settings.Default.HighLightColor;
@@ -418,10 +418,10 @@ namespace DaHRTs2
                         lblFreq10.Text = "  Every 14 Days";
                     }
                     lblLvl10Start.Text = sIDLstartDatesArr[10].ToString(fmat);
-                    if (sIDLeventDays[10] == 65535) lblLvl10End.Text = lvl; else lblLvl10End.Text = sIDLendDatesArr[10].ToString(fmat); break;
+                    if (sIDLeventDays[10] == DDF.MaxVal) lblLvl10End.Text = noEndText; else lblLvl10End.Text = sIDLendDatesArr[10].ToString(fmat); break;
 
                 case 11:
-                    if (count == currentLevel)
+                    if (level == currentLevel)
                     {
                         lblFreq11.ForeColor = Properties.Settings.Default.HighLightColor;
                         lblLvl11Start.ForeColor = Properties.Settings.Default.HighLightColor;
@@ -436,10 +436,10 @@ namespace DaHRTs2
                         lblFreq11.Text = "  Every 21 Days";
                     }
                     lblLvl11Start.Text = sIDLstartDatesArr[11].ToString(fmat);
-                    if (sIDLeventDays[11] == 65535) lblLvl11End.Text = lvl; else lblLvl11End.Text = sIDLendDatesArr[11].ToString(fmat); break;
+                    if (sIDLeventDays[11] == DDF.MaxVal) lblLvl11End.Text = noEndText; else lblLvl11End.Text = sIDLendDatesArr[11].ToString(fmat); break;
 
                 case 12:
-                    if (count == currentLevel)
+                    if (level == currentLevel)
                     {
                         lblFreq12.ForeColor = Properties.Settings.Default.HighLightColor;
                         lblLvl12Start.ForeColor = Properties.Settings.Default.HighLightColor;
@@ -454,7 +454,7 @@ namespace DaHRTs2
                         lblFreq12.Text = "  Every 28 Days";
                     }
                     lblLvl12Start.Text = sIDLstartDatesArr[12].ToString(fmat);
-                    if (sIDLeventDays[12] == 65535) lblLvl12End.Text = lvl; else lblLvl12End.Text = sIDLendDatesArr[12].ToString(fmat); break;
+                    if (sIDLeventDays[12] == DDF.MaxVal) lblLvl12End.Text = noEndText; else lblLvl12End.Text = sIDLendDatesArr[12].ToString(fmat); break;
             }
         }
 

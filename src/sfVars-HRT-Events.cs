@@ -286,9 +286,9 @@ namespace DaHRTs2
         {
             bool makeDateLarge = false;
             DateTime until;
-            DateTime nexts = arrStartDates[lineOn];
-            DateTime now = DateTime.Now;
-            DateTime nowTime = DateTime.Now;
+            DateTime nextDate = arrStartDates[lineOn];
+            DateTime fromDate = DateTime.Now;
+            DateTime lastTime = DateTime.Now;
 
             // Days between sessions on each line; lines 1 to 3 repeat daily, and this table must
             // match the planType texts.
@@ -311,44 +311,44 @@ namespace DaHRTs2
             {
                 // The last time of day decides whether today still counts, so line 1 reads its
                 // third time and line 2 its second.
-                nowTime = DateTime.Parse(arrEventTimes[lineOn].Substring(12, 05) + ":00");
+                lastTime = DateTime.Parse(arrEventTimes[lineOn].Substring(12, 05) + ":00");
             }
             else if (lineOn == 2)
             {
-                nowTime = DateTime.Parse(arrEventTimes[lineOn].Substring(06, 05) + ":00");
+                lastTime = DateTime.Parse(arrEventTimes[lineOn].Substring(06, 05) + ":00");
             }
             else
             {
-                nowTime = DateTime.Parse(arrEventTimes[lineOn].Substring(00, 05) + ":00");
+                lastTime = DateTime.Parse(arrEventTimes[lineOn].Substring(00, 05) + ":00");
             }
 
-            if (DateTime.Now > nowTime)                                   // Work out which date to use.....
+            if (DateTime.Now > lastTime)                                   // Work out which date to use.....
             {
-                now = DateTime.Today.AddDays(1);
+                fromDate = DateTime.Today.AddDays(1);
             }
             else
             {
-                now = DateTime.Today;
+                fromDate = DateTime.Today;
             }
 
             // Steps forward in whole cycles from the line start, so sessions stay in phase with
             // it; a step of 0 would never end, which is why line 0 must not be passed.
-            while (nexts < now)
+            while (nextDate < fromDate)
             {
-                nexts = nexts.AddDays(cycleSize[lineOn]);
+                nextDate = nextDate.AddDays(cycleSize[lineOn]);
             }
 
             if (!makeDateLarge)
             {
-                if (nexts > until)
+                if (nextDate > until)
                 {
                     // Only one line forward is tried, and that line's own start date is returned
                     // without checking its cycle.
                     lineToUse = lineToUse + 1;
-                    nexts = arrStartDates[lineToUse];                   // Move to next one if extended past its period
+                    nextDate = arrStartDates[lineToUse];                   // Move to next one if extended past its period
                 }
             }
-            return nexts.ToString("dddd dd MMMM yyyy");
+            return nextDate.ToString("dddd dd MMMM yyyy");
         }
 
 
@@ -356,16 +356,16 @@ namespace DaHRTs2
         private static void adjustForDayFixOnPresets(DateTime passedInStartingDate)         // Forces Presets onto Tap Dance Boundary
         {
             // Weekday number as Sunday 0 to Saturday 6 of the day 6 after line 9's running total.
-            int bellRDaysToAdjust = (int)passedInStartingDate.AddDays(arrRunDuration[9] + 6).DayOfWeek;
+            int daysToAdjust = (int)passedInStartingDate.AddDays(arrRunDuration[9] + 6).DayOfWeek;
 
             // Days 0 to 3 pull back to the Sunday before; 4 to 6 push on to the next Sunday.
             // Example: a Tuesday (2) moves back 2 days, a Thursday (4) moves on 3.
-            if (bellRDaysToAdjust < 4)                     //  Go Backwards instead of Forwards....
+            if (daysToAdjust < 4)                     //  Go Backwards instead of Forwards....
             {
                 for (int backOffset = 9; backOffset <= 12; backOffset++)
                 {
                     // Clamped at 0 so a later line never starts before the plan start.
-                    arrRunDuration[backOffset] -= bellRDaysToAdjust;
+                    arrRunDuration[backOffset] -= daysToAdjust;
                     if (arrRunDuration[backOffset] < 0)
                     {
                         arrRunDuration[backOffset] = 0;
@@ -376,7 +376,7 @@ namespace DaHRTs2
             {
                 for (int forwardOffset = 9; forwardOffset <= 12; forwardOffset++)
                 {
-                    arrRunDuration[forwardOffset] += (7 - bellRDaysToAdjust);
+                    arrRunDuration[forwardOffset] += (7 - daysToAdjust);
                     if (arrRunDuration[forwardOffset] < 0)
                     {
                         arrRunDuration[forwardOffset] = 0;
@@ -392,49 +392,48 @@ namespace DaHRTs2
         {
             string retVals;
 
-            DateTime endDate;
+            DateTime testTime;
             DateTime nextDate;
-            DateTime now;
+            DateTime today;
 
             int cycle = sfDataHRTBPFreq;                        // Cycle Frequency in Days
 
             if (sfDataHRTBPExists)
             {
-                // Despite its name this holds today's date at the test time; only the first five
-                // characters, HH:mm, are used.
-                endDate = DateTime.Parse(sfDataHRTBPTime.Substring(0, 05) +
+                // Today's date at the test time; only the first five characters, HH:mm, are used.
+                testTime = DateTime.Parse(sfDataHRTBPTime.Substring(0, 05) +
                     ":00");
                 nextDate = sfDataHRTBPStart;
-                now = DateTime.Today;
+                today = DateTime.Today;
                 // With a cycle of 0 or less this loop never ends while the start date is in the
                 // past.
-                while (nextDate < now)
+                while (nextDate < today)
                 {
                     nextDate = nextDate.AddDays(cycle);
                 }
 
-                DateTime todayNow = DateTime.Now;
+                DateTime now = DateTime.Now;
 
                 // On a test day whose time has passed, the next test is one cycle later; on other
                 // days the time is not compared.
-                if (nextDate == now)
+                if (nextDate == today)
                 {
-                    if (todayNow < endDate)
+                    if (now < testTime)
                     {
                         retVals = "[ Next Blood Pressure Test Due ]  " + nextDate.ToString("dddd dd MMMM yyyy") +
-                        "  At  " + sfDataHRTBPTime.ToString();
+                        "  At  " + sfDataHRTBPTime;
                     }
                     else
                     {
                         nextDate = nextDate.AddDays(cycle);
                         retVals = "[ Next Blood Pressure Test Due ]  " + nextDate.ToString("dddd dd MMMM yyyy")
-                            + "  At  " + sfDataHRTBPTime.ToString();
+                            + "  At  " + sfDataHRTBPTime;
                     }
                 }
                 else
                 {
                     retVals = "[ Next Blood Pressure Test Due ]  " + nextDate.ToString("dddd dd MMMM yyyy")
-                        + "  At  " + sfDataHRTBPTime.ToString();
+                        + "  At  " + sfDataHRTBPTime;
                 }
             }
             else
@@ -449,21 +448,21 @@ namespace DaHRTs2
         public static string getNextTBlockEvent()
         {
             string retVals = noTBEvents;
-            DateTime endDate;
+            DateTime today;
             DateTime nextDate;
             DateTime now;
-            DateTime endTime;
-            DateTime nowTime;
+            DateTime firstDoseTime;
+            DateTime secondDoseTime;
             int cycle = 00;
 
             if (sfDataHRTTBExists)
             {
                 nextDate = sfDataHRTTBStart;
-                endDate = DateTime.Today;
+                today = DateTime.Today;
                 now = DateTime.Now;
                 // Today at the first dose time; a first time shorter than five characters throws
                 // here.
-                endTime = DateTime.Parse(sfDataHRTTBTime1.Substring(0,05) + 
+                firstDoseTime = DateTime.Parse(sfDataHRTTBTime1.Substring(0,05) + 
                     ":00");
 
                 switch (sfDataHRTTBFreq)
@@ -482,7 +481,7 @@ namespace DaHRTs2
 
                 // With a cycle of 0, from a text not in the switch, this loop never ends when the
                 // start is in the past.
-                while (nextDate < endDate)
+                while (nextDate < today)
                 {
                     nextDate = nextDate.AddDays(cycle);
                 }
@@ -493,32 +492,32 @@ namespace DaHRTs2
                 {
                     if (sfDataHRTTBTime2 != "")
                     {
-                        nowTime = DateTime.Parse(sfDataHRTTBTime2.Substring(0, 05) + 
+                        secondDoseTime = DateTime.Parse(sfDataHRTTBTime2.Substring(0, 05) + 
                             ":00");
                     }
                     else
                     {
                         // An empty second time makes the second dose count as already passed.
-                        nowTime = now;
+                        secondDoseTime = now;
                     }
 
-                    if (nextDate > endDate || now < endTime)
+                    if (nextDate > today || now < firstDoseTime)
                     {
                         retVals = "[ Next HRT T-Blocker Event Due ]  " + nextDate.ToString("dddd dd MMMM yyyy") +
-                        "  At  " + sfDataHRTTBTime1.ToString();
+                        "  At  " + sfDataHRTTBTime1;
                     }
                     else
                     {
-                        if (now < nowTime)
+                        if (now < secondDoseTime)
                         {
                             retVals = "[ Next HRT T-Blocker Event Due ]  " + nextDate.ToString("dddd dd MMMM yyyy")
-                                + "  At  " + sfDataHRTTBTime2.ToString();
+                                + "  At  " + sfDataHRTTBTime2;
                         }
                         else
                         {
                             nextDate = nextDate.AddDays(cycle);
                             retVals = "[ Next HRT T-Blocker Event Due ]  " + nextDate.ToString("dddd dd MMMM yyyy")
-                                + "  At  " + sfDataHRTTBTime1.ToString();
+                                + "  At  " + sfDataHRTTBTime1;
                         }
                     }
                 }
@@ -526,16 +525,16 @@ namespace DaHRTs2
                 {
                     // As in getNextBPEvent, the time is compared only when the next dose day is
                     // today; a later dose day shows its first time.
-                    if (nextDate > endDate || now < endTime)
+                    if (nextDate > today || now < firstDoseTime)
                     {
                         retVals = "[ Next HRT T-Blocker Event Due ]  " + nextDate.ToString("dddd dd MMMM yyyy")
-                            + "  At  " + sfDataHRTTBTime1.ToString();
+                            + "  At  " + sfDataHRTTBTime1;
                     }
                     else
                     {
                         nextDate = nextDate.AddDays(cycle);
                         retVals = "[ Next HRT T-Blocker Event Due ]  " + nextDate.ToString("dddd dd MMMM yyyy")
-                            + "  At  " + sfDataHRTTBTime1.ToString();
+                            + "  At  " + sfDataHRTTBTime1;
                     }
                 }
             }
@@ -551,29 +550,29 @@ namespace DaHRTs2
         public static string getNextESEvent()
         {
             string retVals;
-            DateTime endDate;
+            DateTime today;
             DateTime nextDate;
             DateTime now;
-            DateTime endTime;
-            DateTime nowTime;
+            DateTime firstDoseTime;
+            DateTime secondDoseTime;
             int cycle = 00;
 
             if (sfDataHRTESExists)
             {
                 nextDate = sfDataHRTESStart;
-                endDate = DateTime.Today;
+                today = DateTime.Today;
                 now = DateTime.Now;
-                endTime = DateTime.Parse(sfDataHRTESTime1.Substring(0,05) +
+                firstDoseTime = DateTime.Parse(sfDataHRTESTime1.Substring(0,05) +
                     ":00");
                 // An empty second time, as once-daily doses leave it, counts as already passed.
                 if (sfDataHRTESTime2 != "")
                 {
-                    nowTime = DateTime.Parse(sfDataHRTESTime2.Substring(0,05) +
+                    secondDoseTime = DateTime.Parse(sfDataHRTESTime2.Substring(0,05) +
                         ":00");
                 }
                 else
                 {
-                    nowTime = now;
+                    secondDoseTime = now;
                 }
 
                 switch (sfDataHRTESFreq)
@@ -595,7 +594,7 @@ namespace DaHRTs2
                         break;
                 }
 
-                while (nextDate < endDate)
+                while (nextDate < today)
                 {
                     nextDate = nextDate.AddDays(cycle);
                 }
@@ -604,38 +603,38 @@ namespace DaHRTs2
                 // first time.
                 if (sfDataHRTESFreq == "Twice Daily")
                 {
-                    if (nextDate > endDate || now < endTime)
+                    if (nextDate > today || now < firstDoseTime)
                     {
                         retVals = "[ Next HRT Estrogen Event Due ]  " + nextDate.ToString("dddd dd MMMM yyyy") +
-                        "  At  " + sfDataHRTESTime1.ToString();
+                        "  At  " + sfDataHRTESTime1;
                     }
                     else
                     {
-                        if (now < nowTime)
+                        if (now < secondDoseTime)
                         {
                             retVals = "[ Next HRT Estrogen Event Due ]  " + nextDate.ToString("dddd dd MMMM yyyy")
-                                + "  At  " + sfDataHRTESTime2.ToString();
+                                + "  At  " + sfDataHRTESTime2;
                         }
                         else
                         {
                             nextDate = nextDate.AddDays(cycle);
                             retVals = "[ Next HRT Estrogen Event Due ]  " + nextDate.ToString("dddd dd MMMM yyyy")
-                                + "  At  " + sfDataHRTESTime1.ToString();
+                                + "  At  " + sfDataHRTESTime1;
                         }
                     }
                 }
                 else
                 {
-                    if (nextDate > endDate || now < endTime)
+                    if (nextDate > today || now < firstDoseTime)
                     {
                         retVals = "[ Next HRT Estrogen Event Due ]  " + nextDate.ToString("dddd dd MMMM yyyy")
-                            + "  At  " + sfDataHRTESTime1.ToString();
+                            + "  At  " + sfDataHRTESTime1;
                     }
                     else
                     {
                         nextDate = nextDate.AddDays(cycle);
                         retVals = "[ Next HRT Estrogen Event Due ]  " + nextDate.ToString("dddd dd MMMM yyyy")
-                            + "  At  " + sfDataHRTESTime1.ToString();
+                            + "  At  " + sfDataHRTESTime1;
                     }
                 }
             }

@@ -148,9 +148,9 @@ namespace DaHRTs2
 		/// </summary>
 		public const int MaxVal = System.UInt16.MaxValue;
 		/// <summary>
-		/// This is index-aligned with DFFreqText. For example, index 4 is a 1-day offset... rather,
-		/// index 4 is offset 2, paired with "Every 2 Days", and index 12 is offset 28, paired with
-		/// "Every 28 Days". Indices 1..3 all step 1 day, because those entries repeat within a day.
+		/// This is index-aligned with DFFreqText. For example, index 4 is offset 2, paired with
+		/// "Every 2 Days", and index 12 is offset 28, paired with "Every 28 Days". Indices 1..3 all
+		/// step 1 day, because those entries repeat within a day.
 		/// </summary>
 		public static int[] DFArrDateOffset = new int[13] {0,1,1,1,2,3,4,5,6,7,14,21,28};
 		public static string[] DFFreqText =

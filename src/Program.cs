@@ -15,7 +15,7 @@ namespace DaHRTs2
         {
           	// This is a fixed suffix that is appended to the user name to form the mutex name.
           	string mtxName = "p21IrPK094zOAIz22TyZUlQ";
-            string programLaunchString = WindowsIdentity.GetCurrent().Name.ToString();
+            string programLaunchString = WindowsIdentity.GetCurrent().Name;
             
             bool mtxPass;
             
